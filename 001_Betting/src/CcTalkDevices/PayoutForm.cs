@@ -164,7 +164,7 @@ namespace CcTalkDevices
       CurrConfig = cconf;
       PayNo = no;
       mfrm = mainfrm;
-      Category = whCcTalkCategory.ccPayout;
+      Category = whCcTalkCategory.dcPayout;
 
       // Index n maps to the row labelled n+1 on the Coins tab.
       tbValues = new TextBox[16];
@@ -274,7 +274,7 @@ namespace CcTalkDevices
         CurrPay.CloseComm();
         ClearDisplay();
         ClearPollDisplay();
-        if (CurrPay.LastError == whCcTalkErrors.NoError)
+        if (CurrPay.LastError == whCcTalkErrors.ccNoError)
           SetStatus(CashDeviceStates.Closed);
         else
           SetStatus(CashDeviceStates.Failure);
@@ -285,7 +285,7 @@ namespace CcTalkDevices
         // The device is reset right after opening. An error from either the open or the reset
         // leaves the state at Failure.
         CurrPay.ResetDevice(100);
-        if (CurrPay.LastError == whCcTalkErrors.NoError)
+        if (CurrPay.LastError == whCcTalkErrors.ccNoError)
           SetStatus(CashDeviceStates.Open);
         else
           SetStatus(CashDeviceStates.Failure);
@@ -298,7 +298,7 @@ namespace CcTalkDevices
       btnPoll.Text = "Start Poll";
       sbPollAct.BackColor = SystemColors.Control;
       pollcnt = 0;
-      if (CurrPay.LastError == whCcTalkErrors.NoError)
+      if (CurrPay.LastError == whCcTalkErrors.ccNoError)
         SetStatus(CashDeviceStates.Open);
       else
         SetStatus(CashDeviceStates.Failure);
@@ -387,7 +387,7 @@ namespace CcTalkDevices
       }
 
       ShowCommStatus();
-      accvalid = CurrPay.LastError == whCcTalkErrors.NoError;
+      accvalid = CurrPay.LastError == whCcTalkErrors.ccNoError;
       showing = false;
     }
 
@@ -587,7 +587,7 @@ namespace CcTalkDevices
       // about every 400 ms plus poll time.
       if (pollcnt % 2 == 0)
       {
-        if (CurrPay.LastError == whCcTalkErrors.NoError)
+        if (CurrPay.LastError == whCcTalkErrors.ccNoError)
           sbPollAct.BackColor = Color.Green;
         else
           sbPollAct.BackColor = Color.Red;
@@ -599,10 +599,10 @@ namespace CcTalkDevices
 
       // Only an error updates the status bar and the device state. A later successful poll leaves
       // both as they were.
-      if (CurrPay.LastError != whCcTalkErrors.NoError)
+      if (CurrPay.LastError != whCcTalkErrors.ccNoError)
       {
         ShowCommStatus();
-        if (CurrPay.LastError == whCcTalkErrors.NoError)
+        if (CurrPay.LastError == whCcTalkErrors.ccNoError)
           SetStatus(CashDeviceStates.Polling);
         else
           SetStatus(CashDeviceStates.Failure);

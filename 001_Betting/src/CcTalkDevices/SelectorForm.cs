@@ -75,7 +75,7 @@ namespace CcTalkDevices
             SelNo = no;
             mfrm = mainfrm;
             currstate = CashDeviceStates.Closed;
-            Category = whCcTalkCategory.Selector;
+            Category = whCcTalkCategory.dcSelector;
 
             //
             // Arrays initialization
@@ -335,7 +335,7 @@ namespace CcTalkDevices
                 CurrSel.CloseComm();
                 ClearDisplay();
                 ClearEncryptionDisplay();
-                if (CurrSel.LastError == whCcTalkErrors.NoError)
+                if (CurrSel.LastError == whCcTalkErrors.ccNoError)
                     SetStatus(CashDeviceStates.Closed);
                 else
                     SetStatus(CashDeviceStates.Failure);
@@ -349,7 +349,7 @@ namespace CcTalkDevices
                 CurrSel.InitDESEncryption();
                 ShowEncryptionSupport();
                 CurrSel.ResetDevice(100);
-                if (CurrSel.LastError == whCcTalkErrors.NoError)
+                if (CurrSel.LastError == whCcTalkErrors.ccNoError)
                     SetStatus(CashDeviceStates.Open);
                 else
                     SetStatus(CashDeviceStates.Failure);
@@ -366,7 +366,7 @@ namespace CcTalkDevices
             pollactive = false;
             btnPoll.Text = "Start Poll";
             pollcnt = 0;
-            if (CurrSel.LastError == whCcTalkErrors.NoError)
+            if (CurrSel.LastError == whCcTalkErrors.ccNoError)
                 SetStatus(CashDeviceStates.Open);
             else
                 SetStatus(CashDeviceStates.Failure);
@@ -406,7 +406,7 @@ namespace CcTalkDevices
                     {
                         // A credit event is sent to the browser app, and separately a CoinInserted
                         // response raises HandleSelectorCoin. A single response can trigger both.
-                        if (selpr[i].Status == PollEventStatusIndex.CreditAPI)
+                        if (selpr[i].Status == whSelPollEvent.psGENERICINDEX)
                         {
 
                             int indexValue = selpr[i].CoinIndex;
@@ -445,10 +445,10 @@ namespace CcTalkDevices
                     }
                 }
 
-                if (selpr.Length > 0 || CurrSel.LastError != whCcTalkErrors.NoError)
+                if (selpr.Length > 0 || CurrSel.LastError != whCcTalkErrors.ccNoError)
                 {
                     ShowCommStatus();
-                    if (CurrSel.LastError == whCcTalkErrors.NoError)
+                    if (CurrSel.LastError == whCcTalkErrors.ccNoError)
                         SetStatus(CashDeviceStates.Polling);
                     else
                         SetStatus(CashDeviceStates.Failure);
@@ -590,7 +590,7 @@ namespace CcTalkDevices
             }
 
             // The read counts as valid only if the last device command ended without error.
-            accvalid = (CurrSel.LastError == whCcTalkErrors.NoError);
+            accvalid = (CurrSel.LastError == whCcTalkErrors.ccNoError);
 
 
             ShowMasterInhibit(); // Master inhibit
@@ -806,14 +806,14 @@ namespace CcTalkDevices
         private void btnCollect_Click(object sender, EventArgs e)
         {
             EnableButtons(false);
-            CurrSel.SetupEscrow(whEscrowState.Accept);
+            CurrSel.SetupEscrow(whEscrowState.EscrowCollect);
             EnableButtons(true);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
         {
             EnableButtons(false);
-            CurrSel.SetupEscrow(whEscrowState.Reject);
+            CurrSel.SetupEscrow(whEscrowState.EscrowReturn);
             EnableButtons(true);
         }
 
@@ -863,7 +863,7 @@ namespace CcTalkDevices
             CurrSel.InitDESEncryption(keyOld);
             CurrSel.SwitchDESKey(keyNew);
             ShowCommStatus();
-            if (CurrSel.LastError == whCcTalkErrors.NoError)
+            if (CurrSel.LastError == whCcTalkErrors.ccNoError)
                 CurrSel.InitDESEncryption(keyNew);
             EnableButtons(true);
         }

@@ -73,7 +73,7 @@ namespace CcTalkDevices {
             mfrm = mainfrm;
 
             currstate = CashDeviceStates.Closed;
-            Category = whCcTalkCategory.ccTalkCategoryBillValidator;
+            Category = whCcTalkCategory.dcValidator;
 
             // Create arrays
             tbValues = new TextBox[16]; 
@@ -150,13 +150,13 @@ namespace CcTalkDevices {
                 StopPoll();
                 CurrVal.CloseComm();
                 ClearDisplay();
-                if (CurrVal.LastError == whCcTalkErrors.ccTalkNoError) SetStatus(CashDeviceStates.Closed);
+                if (CurrVal.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Closed);
                 else SetStatus(CashDeviceStates.Failure);
             }
             else {
                 CurrVal.OpenComm();
                 CurrVal.ResetDevice(3000);
-                if (CurrVal.LastError == whCcTalkErrors.ccTalkNoError) {
+                if (CurrVal.LastError == whCcTalkErrors.ccNoError) {
                     SetStatus(CashDeviceStates.Open);
                     WriteChromeApp("System", "Opening Bill Validator Success");
                 } else {
@@ -172,7 +172,7 @@ namespace CcTalkDevices {
         public void StopPoll() {
             btnPoll.Text = "Start Poll";
             pollcnt = 0;
-            if (CurrVal.LastError == whCcTalkErrors.ccTalkNoError) SetStatus(CashDeviceStates.Open);
+            if (CurrVal.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Open);
             else SetStatus(CashDeviceStates.Failure);
         }
         
@@ -182,7 +182,7 @@ namespace CcTalkDevices {
             CurrVal.CloseComm();
             ClearDisplay();
                 
-            if (CurrVal.LastError == whCcTalkErrors.ccTalkNoError) SetStatus(CashDeviceStates.Closed);
+            if (CurrVal.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Closed);
             else SetStatus(CashDeviceStates.Failure);
           }
         }
@@ -191,7 +191,7 @@ namespace CcTalkDevices {
             if (!CurrVal.IsOpen) { 
               CurrVal.OpenComm();
               CurrVal.ResetDevice(3000);
-              if (CurrVal.LastError == whCcTalkErrors.ccTalkNoError) {
+              if (CurrVal.LastError == whCcTalkErrors.ccNoError) {
                 SetStatus(CashDeviceStates.Open);
                 WriteChromeApp("System", "Opening Bill Validator Success");
               }
@@ -257,10 +257,10 @@ namespace CcTalkDevices {
                     }
                 }
             }
-            if (response.Length > 0 || CurrVal.LastError != whCcTalkErrors.ccTalkNoError) {
+            if (response.Length > 0 || CurrVal.LastError != whCcTalkErrors.ccNoError) {
 
                 ShowCommStatus();
-                if (CurrVal.LastError == whCcTalkErrors.ccTalkNoError) SetStatus(CashDeviceStates.Polling);
+                if (CurrVal.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Polling);
                 else SetStatus(CashDeviceStates.Failure);
             }
             if (CurrVal.RecyclerConnected) ShowInventory();
@@ -332,7 +332,7 @@ namespace CcTalkDevices {
                 }
             }
 
-            accvalid = CurrVal.LastError == whCcTalkErrors.ccTalkNoError;
+            accvalid = CurrVal.LastError == whCcTalkErrors.ccNoError;
             ShowMasterInhibit();
             ShowCreditList();
 

@@ -138,7 +138,7 @@ namespace Betting.Terminal.MoneyReader
             CurrConfig = cconf;
             PerNo = no;
             mfrm = mainfrm;
-            Category = whCcTalkCategory.Cashless;
+            Category = whCcTalkCategory.dcCashless;
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace Betting.Terminal.MoneyReader
                 ClearDisplay();
                 ClearPollDisplay();
                 ClearFileStatus();
-                if (CurrCashless.LastError == whCcTalkErrors.NoError)
+                if (CurrCashless.LastError == whCcTalkErrors.ccNoError)
                 {
                     SetStatus(CashDeviceStates.Closed);
                 }
@@ -299,7 +299,7 @@ namespace Betting.Terminal.MoneyReader
                 CurrCashless.ResetDevice(100);
                 // Status is taken after the reset, so a failed open and a failed reset both end in
                 // Failure.
-                if (CurrCashless.LastError == whCcTalkErrors.NoError)
+                if (CurrCashless.LastError == whCcTalkErrors.ccNoError)
                 {
                     SetStatus(CashDeviceStates.Open);
                 }
@@ -325,7 +325,7 @@ namespace Betting.Terminal.MoneyReader
             pollcnt = 0;
             // Leaving polling returns to Open, or to Failure when the last command failed. When
             // this is called while closing, OpenClose sets the final state afterwards.
-            if (CurrCashless.LastError == whCcTalkErrors.NoError)
+            if (CurrCashless.LastError == whCcTalkErrors.ccNoError)
                 SetStatus(CashDeviceStates.Open);
             else
                 SetStatus(CashDeviceStates.Failure);
@@ -609,7 +609,7 @@ namespace Betting.Terminal.MoneyReader
             CurrCashless.SetVendState(whVendState.Success);
             // Totals change only if the reader accepted the success report. vendamount is cleared
             // either way.
-            if (CurrCashless.LastError == whCcTalkErrors.NoError)
+            if (CurrCashless.LastError == whCcTalkErrors.ccNoError)
             {
                 // Adds to every entry whose ID matches the device currency; if none matches, the
                 // vend is not counted. vendamount is 0 when no Vend poll event came since the last
@@ -667,7 +667,7 @@ namespace Betting.Terminal.MoneyReader
             //
             whCashlessPollResponse ppoll = new whCashlessPollResponse();
             CurrCashless.PollCashless(ref ppoll);
-            if (CurrCashless.LastError == whCcTalkErrors.NoError)
+            if (CurrCashless.LastError == whCcTalkErrors.ccNoError)
             {
                 // A status of 255 skips the event display and handling, but the device status
                 // below is still refreshed.
@@ -754,7 +754,7 @@ namespace Betting.Terminal.MoneyReader
             // show grey, and ticks 2, 4 and 6 show green, or red if that poll failed.
             if ((pollcnt % 2) == 0)
             {
-                if (CurrCashless.LastError == whCcTalkErrors.NoError)
+                if (CurrCashless.LastError == whCcTalkErrors.ccNoError)
                     sbPollAct.BackColor = Color.Green;
                 else
                     sbPollAct.BackColor = Color.Red;

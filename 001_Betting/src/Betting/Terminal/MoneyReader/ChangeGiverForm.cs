@@ -210,7 +210,7 @@ public class ChangeGiverForm : CashDeviceForm
             mfrm = mainfrm;
 
             currstate = CashDeviceStates.Closed;
-            Category = whCcTalkCategory.ccCoinChanger;
+            Category = whCcTalkCategory.dcChanger;
 
             // Fill control arrays
             tbValues = new TextBox[16];
@@ -403,7 +403,7 @@ public class ChangeGiverForm : CashDeviceForm
                 StopPoll();
                 CurrChg.CloseComm();
                 ClearDisplay();
-                if (CurrChg.LastError == whCcTalkErrors.tlkNOERROR) SetStatus(CashDeviceStates.Closed);
+                if (CurrChg.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Closed);
                 else SetStatus(CashDeviceStates.Failure);
             }
             else
@@ -412,7 +412,7 @@ public class ChangeGiverForm : CashDeviceForm
                 // The device is reset right after opening. The status reflects the error from the
                 // reset, the last call made.
                 CurrChg.ResetDevice(100);
-                if (CurrChg.LastError == whCcTalkErrors.tlkNOERROR) SetStatus(CashDeviceStates.Open);
+                if (CurrChg.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Open);
                 else SetStatus(CashDeviceStates.Failure);
             }
         }
@@ -423,7 +423,7 @@ public class ChangeGiverForm : CashDeviceForm
             btnPoll.Text = "Start Poll";
             sbPollAct.BackColor = SystemColors.Control;
             pollcnt = 0;
-            if (CurrChg.LastError == whCcTalkErrors.tlkNOERROR) SetStatus(CashDeviceStates.Open);
+            if (CurrChg.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Open);
             else SetStatus(CashDeviceStates.Failure);
         }
 
@@ -534,7 +534,7 @@ public class ChangeGiverForm : CashDeviceForm
             }
             // This takes the error left by the last call above, the tube read, as the validity of
             // the whole read.
-            accvalid = (CurrChg.LastError == whCcTalkErrors.tlkNOERROR);
+            accvalid = (CurrChg.LastError == whCcTalkErrors.ccNoError);
             ShowCreditList();
             mfrm.ShowCredits();
         }
@@ -734,7 +734,7 @@ public class ChangeGiverForm : CashDeviceForm
             // odd ticks reset it. At a 200 ms interval one blink cycle takes 400 ms.
             if (pollcnt % 2 == 0)
             {
-                if (CurrChg.LastError == whCcTalkErrors.tlkNOERROR) sbPollAct.BackColor = Color.Green;
+                if (CurrChg.LastError == whCcTalkErrors.ccNoError) sbPollAct.BackColor = Color.Green;
                 else sbPollAct.BackColor = Color.Red;
             }
             else
@@ -791,10 +791,10 @@ public class ChangeGiverForm : CashDeviceForm
                 }
             }
             // The status is Polling after a clean poll and Failure after an error.
-            if (presp.Length > 0 || CurrChg.LastError != whCcTalkErrors.tlkNOERROR)
+            if (presp.Length > 0 || CurrChg.LastError != whCcTalkErrors.ccNoError)
             {
                 ShowCommStatus();
-                if (CurrChg.LastError == whCcTalkErrors.tlkNOERROR) SetStatus(CashDeviceStates.Polling);
+                if (CurrChg.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Polling);
                 else SetStatus(CashDeviceStates.Failure);
             }
 

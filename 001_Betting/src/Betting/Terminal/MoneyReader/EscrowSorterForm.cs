@@ -158,7 +158,7 @@ namespace Betting.Terminal.MoneyReader
             SorterNo = no;
             mfrm = mainfrm;
             currstate = CashDeviceStates.Closed;
-            Category = whCcTalkCategory.Change;
+            Category = whCcTalkCategory.dcEscrow;
             this.tbValues = new System.Windows.Forms.TextBox[16];
             this.tbValues[0] = this.tbValue00;
             this.tbValues[1] = this.tbValue01;
@@ -288,7 +288,7 @@ namespace Betting.Terminal.MoneyReader
                 // change.
                 cbxAntiPinSetting.SelectedIndex = -1;
                 cbxCoinAcceleratorSetting.SelectedIndex = -1;
-                if (CurrSorter.LastError == whCcTalkErrors.OK)
+                if (CurrSorter.LastError == whCcTalkErrors.ccNoError)
                     SetStatus(CashDeviceStates.Closed);
                 else
                     SetStatus(CashDeviceStates.Failure);
@@ -300,7 +300,7 @@ namespace Betting.Terminal.MoneyReader
                 cbxAntiPinSetting.SelectedIndex = 0;
                 cbxCoinAcceleratorSetting.SelectedIndex = 0;
                 CurrSorter.ResetDevice(1000);
-                if (CurrSorter.LastError == whCcTalkErrors.OK)
+                if (CurrSorter.LastError == whCcTalkErrors.ccNoError)
                     SetStatus(CashDeviceStates.Open);
                 else
                     SetStatus(CashDeviceStates.Failure);
@@ -316,7 +316,7 @@ namespace Betting.Terminal.MoneyReader
             // With the counter reset, the first tick is an odd one, so the indicator starts in its
             // default colour.
             pollcnt = 0;
-            if (CurrSorter.LastError == whCcTalkErrors.OK)
+            if (CurrSorter.LastError == whCcTalkErrors.ccNoError)
                 SetStatus(CashDeviceStates.Open);
             else
                 SetStatus(CashDeviceStates.Failure);
@@ -522,7 +522,7 @@ namespace Betting.Terminal.MoneyReader
             // ticks show green or red from the previous command's result. At the 200 ms interval,
             // one on/off cycle takes 400 ms.
             if ((pollcnt % 2) == 0) {
-                if (CurrSorter.LastError == whCcTalkErrors.OK)
+                if (CurrSorter.LastError == whCcTalkErrors.ccNoError)
                     sbPollAct.BackColor = System.Drawing.Color.Green;
                 else
                     sbPollAct.BackColor = System.Drawing.Color.Red;
@@ -535,7 +535,7 @@ namespace Betting.Terminal.MoneyReader
             // previous reading.
             tbAntiPinStatus.Text = "";
             tbCoinAcceleratorStatus.Text = "";
-            if (CurrSorter.LastError == whCcTalkErrors.OK) {
+            if (CurrSorter.LastError == whCcTalkErrors.ccNoError) {
                 tbAntiPinStatus.Text = status.AntiPinStatus.ToString();
                 tbCoinAcceleratorStatus.Text = status.CoinAcceleratorStatus.ToString();
             }

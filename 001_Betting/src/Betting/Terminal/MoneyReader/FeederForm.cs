@@ -28,7 +28,7 @@ namespace Betting.Terminal.MoneyReader {
             CurrConfig = cconf;
             FdrNo = no;
             mfrm = mainfrm;
-            Category = whCcTalkCategory.Feeder;
+            Category = whCcTalkCategory.dcFeeder;
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Betting.Terminal.MoneyReader {
                 CurrFeeder.CloseComm();
                 ClearDisplay();
                 ClearPollDisplay();
-				if (CurrFeeder.LastError == whCcTalkErrors.Ok)
+				if (CurrFeeder.LastError == whCcTalkErrors.ccNoError)
 	                SetStatus(CashDeviceStates.Closed);
 				else
 	                SetStatus(CashDeviceStates.Failure);
@@ -113,7 +113,7 @@ namespace Betting.Terminal.MoneyReader {
                 CurrFeeder.OpenComm();
 				// Open or Failure is decided by the reset's result, not by OpenComm alone.
 				CurrFeeder.ResetDevice(100);
-				if (CurrFeeder.LastError == whCcTalkErrors.Ok)
+				if (CurrFeeder.LastError == whCcTalkErrors.ccNoError)
 					SetStatus(CashDeviceStates.Open);
 				else
 	                SetStatus(CashDeviceStates.Failure);
@@ -125,7 +125,7 @@ namespace Betting.Terminal.MoneyReader {
             btnPoll.Text = "Start Poll";
             sbPollAct.BackColor = System.Drawing.SystemColors.Control;
             pollcnt = 0;
-			if (CurrFeeder.LastError == whCcTalkErrors.Ok)
+			if (CurrFeeder.LastError == whCcTalkErrors.ccNoError)
 	            SetStatus(CashDeviceStates.Open);
 			else
 	            SetStatus(CashDeviceStates.Failure);
@@ -177,7 +177,7 @@ namespace Betting.Terminal.MoneyReader {
 
             ShowCommStatus();
             // This reflects only the last read in the sequence.
-            accvalid = (CurrFeeder.LastError == whCcTalkErrors.Ok);
+            accvalid = (CurrFeeder.LastError == whCcTalkErrors.ccNoError);
         }
 
         void EnableButtons(bool status) {
@@ -280,7 +280,7 @@ namespace Betting.Terminal.MoneyReader {
             // exchange's LastError, because this tick's poll has not run yet. At 200 ms this is
             // about 400 ms per cycle plus poll time.
             if ((pollcnt % 2) == 0) {
-                if (CurrFeeder.LastError == whCcTalkErrors.Ok)
+                if (CurrFeeder.LastError == whCcTalkErrors.ccNoError)
                     sbPollAct.BackColor = System.Drawing.Color.Green;
                 else
                     sbPollAct.BackColor = System.Drawing.Color.Red;
@@ -292,7 +292,7 @@ namespace Betting.Terminal.MoneyReader {
             CurrFeeder.PollFeeder( ref status);
             ShowCommStatus();
 
-            if (CurrFeeder.LastError != whCcTalkErrors.Ok)
+            if (CurrFeeder.LastError != whCcTalkErrors.ccNoError)
                 SetStatus(CashDeviceStates.Failure);
             else {
                 tbFeederStatus.Text = status.Status.ToString();

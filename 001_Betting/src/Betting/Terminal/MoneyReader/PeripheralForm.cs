@@ -184,7 +184,7 @@ namespace Betting.Terminal.MoneyReader
             PerNo = no;
 	        mfrm = mainfrm;
 
-	        Category = whCcTalkCategory.cctPeripheral;
+	        Category = whCcTalkCategory.dcPeripheral;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Betting.Terminal.MoneyReader
             SclNo = no;
 
             mfrm = mainfrm;
-            Category = whCcTalkCommunication.whCcTalkCategory.Scale;
+            Category = whCcTalkCommunication.whCcTalkCategory.dcScale;
             // Index i in these arrays belongs to coin i+1 in the table.
             tbValues = new TextBox[16]; 
             tbValues[0] = tbValue00; 
@@ -103,7 +103,7 @@ namespace Betting.Terminal.MoneyReader
                 CurrScale.CloseComm();
                 ClearDisplay();
                 ClearPollDisplay();
-			    if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.None) SetStatus(CashDeviceStates.Closed);
+			    if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Closed);
 			    else SetStatus(CashDeviceStates.Failure);
             }
             else
@@ -111,7 +111,7 @@ namespace Betting.Terminal.MoneyReader
 			    CurrScale.OpenComm();
 			    // The status after opening follows the result of the reset, not of the open alone.
 			    CurrScale.ResetDevice(100);
-                if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.None)
+                if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.ccNoError)
                     SetStatus(CashDeviceStates.Open);
 			    else SetStatus(CashDeviceStates.Failure);
             }
@@ -122,7 +122,7 @@ namespace Betting.Terminal.MoneyReader
             tmrPoll.Enabled = false;
             btnPoll.Text = "Start Poll"; sbPollAct.BackColor = System.Drawing.SystemColors.Control;
             pollcnt = 0;
-            if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.None)
+            if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.ccNoError)
                 SetStatus(CashDeviceStates.Open);
 			else SetStatus(CashDeviceStates.Failure);
             ClearPollDisplay();
@@ -186,7 +186,7 @@ namespace Betting.Terminal.MoneyReader
             }
             ShowCommStatus();
             // This reflects only the error state of the last device call.
-            accvalid = (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.None);
+            accvalid = (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.ccNoError);
         }
         
         /// <summary>
@@ -279,18 +279,18 @@ namespace Betting.Terminal.MoneyReader
                 // The selector shows coin numbers as in the table (1 to 16), and the device takes
                 // a 0-based index, so coin 3 is index 2.
                 pcerr = CurrScale.GetCoinCount((int)nudActiveCoin.Value - 1, ref pc);
-			    if (pcerr == whCcTalkCommunication.whCcTalkErrors.None) tbCoinCount.Text = pc.ToString();
+			    if (pcerr == whCcTalkCommunication.whCcTalkErrors.ccNoError) tbCoinCount.Text = pc.ToString();
                 else tbCoinCount.Text = "????";
 			}
 			else {
                 ter = CurrScale.GetWeight(ref tr);
-                if (ter == whCcTalkCommunication.whCcTalkErrors.None) tbWeight.Text = tr.ToString();
+                if (ter == whCcTalkCommunication.whCcTalkErrors.ccNoError) tbWeight.Text = tr.ToString();
                 else tbWeight.Text = "????";	
 			}
 		    // The activity light is coloured only on count ticks and reset on weight ticks, so it
 		    // blinks once per pair.
 		    if (pollcnt % 2 == 0) {	
-			    if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.None) sbPollAct.BackColor = Color.Green;
+			    if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.ccNoError) sbPollAct.BackColor = Color.Green;
   			    else sbPollAct.BackColor = Color.Red;
 		    }
 		    else {
@@ -298,10 +298,10 @@ namespace Betting.Terminal.MoneyReader
             }
             // Only an error changes the reported state here. A tick without an error leaves the
             // state as it is.
-            if (CurrScale.LastError != whCcTalkCommunication.whCcTalkErrors.None)
+            if (CurrScale.LastError != whCcTalkCommunication.whCcTalkErrors.ccNoError)
             {
 				ShowCommStatus();
-				if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.None) SetStatus(CashDeviceStates.Polling);
+				if (CurrScale.LastError == whCcTalkCommunication.whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Polling);
 				else SetStatus(CashDeviceStates.Failure);
 			}
             tmrPoll.Enabled = true;

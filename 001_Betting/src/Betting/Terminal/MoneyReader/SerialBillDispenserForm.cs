@@ -25,7 +25,7 @@ public partial class SerialBillDispenserForm : CashDeviceForm {
     CurrConfig = cconf;
     SclNo = no;
     mfrm = mainfrm;
-    Category = whCcTalkCategory.ccMobile;
+    Category = whCcTalkCategory.dcMiscell;
 
   }  // Constructor
 
