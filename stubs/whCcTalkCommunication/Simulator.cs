@@ -42,6 +42,8 @@ namespace whCcTalkCommunication
         public readonly List<SimValue> Values = new List<SimValue>();
         public readonly Queue<int> Inserts = new Queue<int>();
         public bool MasterInhibit;
+        /// <summary>What the device's commands have set, by name, for the device classes.</summary>
+        public readonly Dictionary<string, object> State = new Dictionary<string, object>();
 
         private SimDevice(JObject data)
         {

@@ -59,11 +59,14 @@ namespace CcTalkDevices
 
 		public void ShowDevicesStates()
 		{
+			if (InvokeRequired) { BeginInvoke(new MethodInvoker(ShowDevicesStates)); return; }
+			for (int i = 0; i < DeviceWindows.Length && i < lvDevices.Items.Count; i++)
+				if (DeviceWindows[i] != null) lvDevices.Items[i].SubItems[8].Text = DeviceWindows[i].Status.ToString();
 		}
 
 		public void ShowCurrencies()
 		{
-			ECBCurrency curr = null;
+			ECBCurrency curr;
 			lvCurrencies.Items.Clear();
 			for (int i = 0; i < Currencies.Count; i++)
 			{
@@ -85,7 +88,7 @@ namespace CcTalkDevices
 		public void ShowCredits()
 		{
 			string[] subitems = null;
-			ECBCurrency currency = null;
+			ECBCurrency currency;
 			ListViewItem item = null;
 
 			lvCredits.Items.Clear();

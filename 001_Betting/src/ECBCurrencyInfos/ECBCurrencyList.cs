@@ -114,7 +114,7 @@ namespace ECBCurrencyInfos
 
         internal RegistryKey creg;
 
-        internal string WebAddress = @"http://www.ecb.int/stats/eurofxref/eurofxref-daily.xml";
+        internal string WebAddress = System.Configuration.ConfigurationManager.AppSettings["ECBRatesUrl"] ?? @"http://www.ecb.int/stats/eurofxref/eurofxref-daily.xml";
         internal string currflnm = "ECBExchangeRates.dat";
         internal ECBCurrency[] currlist = new ECBCurrency[0];
 

@@ -15,7 +15,9 @@ namespace Betting.Terminal.MoneyReader
         public string text { get; set; } // Incoming message will look like {'text':'Hello from Content Script'}
         }
 
-        public static CashDeviceStates currstate = CashDeviceStates.Open;
+        public CashDeviceStates currstate = CashDeviceStates.Closed;
+        public CashDeviceStates Status { get { return currstate; } }
+        public bool WasVisible { get; set; }
         public whCcTalkCategory Category;
         public static Boolean debug = false;
   }
