@@ -6,7 +6,6 @@
 // "payoutMs": the time a tube takes to pay out one coin (default 50).
 // An inserted coin that is enabled goes to its tube while the tube is present and not full,
 // else to the cash box.
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 
@@ -87,15 +86,22 @@ namespace whCcTalkCommunication
             }
         }
 
-        private static readonly ConditionalWeakTable<SimDevice, ChangerState> _states =
-            new ConditionalWeakTable<SimDevice, ChangerState>();
-
         /// <summary>Called for each coin paid out and at the end of a payout.</summary>
         public event whProgressNotification ShowPayoutProgress;
 
+        /// <summary>The open changer's tubes, read from the devices file on first use.</summary>
         private ChangerState State
         {
-            get { return _states.GetValue(Device, d => new ChangerState(d)); }
+            get
+            {
+                lock (Device.State)
+                {
+                    object s;
+                    if (!Device.State.TryGetValue("changer", out s))
+                        Device.State["changer"] = s = new ChangerState(Device);
+                    return (ChangerState)s;
+                }
+            }
         }
 
         public void GetCoinValues(ref whCoinValue[] values)

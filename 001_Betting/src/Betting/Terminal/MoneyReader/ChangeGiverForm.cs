@@ -671,6 +671,7 @@ public class ChangeGiverForm : CashDeviceForm
             bool anypayout = false;
             // Polling is paused during payout so poll traffic does not interleave with the payout
             // commands.
+            bool polling = tmrPoll.Enabled;
             tmrPoll.Enabled = false;
             EnableButtons(false);
             for (int i = 0; i < 16; i++)
@@ -701,7 +702,7 @@ public class ChangeGiverForm : CashDeviceForm
                 ReadChangeGiver(false);
             }
             EnableButtons(true);
-            tmrPoll.Enabled = true;
+            tmrPoll.Enabled = polling;
         }
 
         private void cbInhAll1_CheckedChanged(object sender, EventArgs e)
