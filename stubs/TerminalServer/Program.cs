@@ -4,13 +4,16 @@
 //   GET /lang/sliptext.json                         the slip texts, {"bettingslip":{"langpack":[...]}}
 //   GET /slip/{lang}/{slipid}/{timezone}/{terminal}  [the slip], or [] for a slip it does not know
 //   GET /slipdetail/{lang}/{slipid}/{timezone}       the slip's selections, or [] for a slip it does not know
+//   GET /eurofxref-daily.xml                         the exchange rates of "rates", in the ECB daily feed's format
 //
 // Language, time zone and terminal are taken but do not change the answer. Any other address answers 404.
 // It runs until it is ended. Nothing is written to stdout; a failed request is told on stderr.
 using System;
 using System.IO;
 using System.Linq;
+using System.Globalization;
 using System.Net;
+using System.Security;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -63,10 +66,27 @@ namespace TerminalServer
             {
                 Send(context, "application/json", (FindSlip(path[2])?["Selections"] ?? new JArray()).ToString(Formatting.None));
             }
+            else if (path.Length == 1 && path[0] == "eurofxref-daily.xml")
+            {
+                Send(context, "text/xml", Rates((JObject)data["rates"]));
+            }
             else
             {
                 context.Response.StatusCode = 404;
             }
+        }
+
+        private static string Rates(JObject rates)
+        {
+            StringBuilder xml = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n");
+            xml.Append("<gesmes:Envelope xmlns:gesmes=\"http://www.gesmes.org/xml/2002-08-01\" xmlns=\"http://www.ecb.int/vocabulary/2002-08-01/eurofxref\">\n");
+            xml.Append("<gesmes:subject>Reference rates</gesmes:subject>\n");
+            xml.Append("<gesmes:Sender><gesmes:name>" + SecurityElement.Escape((string)rates["source"]) + "</gesmes:name></gesmes:Sender>\n");
+            xml.Append("<Cube><Cube time=\"" + (string)rates["time"] + "\">\n");
+            foreach (JProperty rate in ((JObject)rates["rates"]).Properties())
+                xml.Append("<Cube currency=\"" + rate.Name + "\" rate=\"" + ((decimal)rate.Value).ToString(CultureInfo.InvariantCulture) + "\"/>\n");
+            xml.Append("</Cube></Cube>\n</gesmes:Envelope>\n");
+            return xml.ToString();
         }
 
         private static JToken FindSlip(string slipId)
