@@ -1,11 +1,12 @@
 // Stand-in for the coin scale of the ccTalk device library (see Simulator.cs).
 //
 // Fields of a "dcScale" device in the devices file, beside "values" and "inserts":
-//   "values": each coin also has its "weight", in the scale's unit (0.01 g),
-//   "weight": what lies on the scale at start (default 0), "tara": the tara at start (default 0),
+//   "values": each coin also has its "weight" in grams,
+//   "weight": the grams that lie on the scale at start (default 0), "tara": the tara at start (default 0),
 //   "activeCoin": the index of the coin the scale counts at start (default -1: none).
-// Each weight reading puts the next inserted coin on the scale. The count of a coin is the weight
-// above the tara divided by the coin's weight; counting a coin makes it the scale's active coin.
+// Each weight reading puts the next inserted coin on the scale and answers in whole grams. The count
+// of a coin is the weight above the tara divided by the coin's weight, rounded; counting a coin makes
+// it the scale's active coin.
 using System;
 
 namespace whCcTalkCommunication
@@ -13,8 +14,8 @@ namespace whCcTalkCommunication
     /// <summary>What the commands of one simulated scale have set.</summary>
     internal class SimScale
     {
-        public int Gross;
-        public int Tara;
+        public double Gross;
+        public double Tara;
         public int Active;
 
         public static SimScale Of(SimDevice d)
@@ -24,7 +25,7 @@ namespace whCcTalkCommunication
                 object s;
                 if (!d.State.TryGetValue("scale", out s))
                 {
-                    s = new SimScale { Gross = d.Get("weight", 0), Tara = d.Get("tara", 0), Active = d.Get("activeCoin", -1) };
+                    s = new SimScale { Gross = d.Get("weight", 0.0), Tara = d.Get("tara", 0.0), Active = d.Get("activeCoin", -1) };
                     d.State["scale"] = s;
                 }
                 return (SimScale)s;
@@ -48,7 +49,7 @@ namespace whCcTalkCommunication
             return LastError;
         }
 
-        /// <summary>The weight above the tara, after the next inserted coin is put on the scale.</summary>
+        /// <summary>The grams above the tara, after the next inserted coin is put on the scale.</summary>
         public whCcTalkErrors GetWeight(ref int weight)
         {
             if (!Command("GetWeight"))
@@ -60,7 +61,7 @@ namespace whCcTalkCommunication
                 s.Gross += CoinWeight(coin);
                 SimDevice.Log("port {0} address {1}: coin {2} put on the scale", Port, Address, coin);
             }
-            weight = s.Gross - s.Tara;
+            weight = (int)Math.Round(s.Gross - s.Tara);
             return LastError;
         }
 
@@ -69,7 +70,7 @@ namespace whCcTalkCommunication
         {
             if (!Command("GetCoinCount", index))
                 return LastError;
-            int unit = CoinWeight(index);
+            double unit = CoinWeight(index);
             if (unit <= 0)
             {
                 Fail(whCcTalkErrors.ccParamError);
@@ -77,7 +78,7 @@ namespace whCcTalkCommunication
             }
             SimScale s = Scale;
             s.Active = index;
-            count = Math.Max(0, (s.Gross - s.Tara + unit / 2) / unit);
+            count = Math.Max(0, (int)Math.Round((s.Gross - s.Tara) / unit));
             return LastError;
         }
 
@@ -89,9 +90,9 @@ namespace whCcTalkCommunication
             return LastError;
         }
 
-        private int CoinWeight(int index)
+        private double CoinWeight(int index)
         {
-            return index >= 0 && index < Device.Values.Count ? (int?)Device.Data["values"][index]["weight"] ?? 0 : 0;
+            return index >= 0 && index < Device.Values.Count ? (double?)Device.Data["values"][index]["weight"] ?? 0 : 0;
         }
     }
 }

@@ -854,6 +854,7 @@ namespace Betting.Terminal.MoneyReader
             0,
             0,
             0});
+            this.nudActiveCoin.Minimum = 1;
             this.nudActiveCoin.Name = "nudActiveCoin";
             this.nudActiveCoin.Size = new System.Drawing.Size(60, 20);
             this.nudActiveCoin.TabIndex = 264;
