@@ -642,7 +642,7 @@ namespace Betting.Terminal.MoneyReader
 
 		private void cbxLedState0_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(showing) return;
+			if(showing || ((ComboBox)sender).SelectedIndex < 0) return;
 			int flashon = 0, flashoff = 0;
 			EnableButtons(false);
 			// Shared by all eight LED combos. The Tag "0" to "7" selects the LED, so the Tag
