@@ -11,6 +11,7 @@ namespace Terminal.Tests
     internal sealed class FormRunner<T> : IDisposable where T : Form
     {
         private readonly Thread _thread;
+        private Control _invoker;
 
         public T Form { get; private set; }
 
@@ -19,6 +20,8 @@ namespace Terminal.Tests
             ManualResetEvent shown = new ManualResetEvent(false);
             _thread = new Thread(() =>
             {
+                _invoker = new Control();
+                _invoker.CreateControl();
                 Form = create();
                 Form.Shown += (s, e) => shown.Set();
                 Application.Run(Form);
@@ -31,13 +34,19 @@ namespace Terminal.Tests
 
         public TResult Call<TResult>(Func<T, TResult> f)
         {
-            return (TResult)Form.Invoke(f, Form);
+            return (TResult)_invoker.Invoke(f, Form);
         }
 
         public void Dispose()
         {
-            if (!Form.IsDisposed)
-                Form.Invoke(new Action(Form.Close));
+            if (_thread.IsAlive)
+                _invoker.BeginInvoke(new Action(() =>
+                {
+                    // Device windows only hide on Close, so the thread's message loop is ended too.
+                    if (!Form.IsDisposed)
+                        Form.Close();
+                    Application.ExitThread();
+                }));
             _thread.Join(10000);
         }
     }
