@@ -44,8 +44,19 @@ namespace Terminal.Tests
                     byte[] body = new byte[BitConverter.ToInt32(len, 0)];
                     if (!ReadAll(stdout, body))
                         break;
-                    lock (_frames)
-                        _frames.Add(JObject.Parse(Encoding.UTF8.GetString(body)));
+                    string text = Encoding.UTF8.GetString(len) + Encoding.UTF8.GetString(body);
+                    try
+                    {
+                        lock (_frames)
+                            _frames.Add(JObject.Parse(text.Substring(4)));
+                    }
+                    catch (Newtonsoft.Json.JsonException)
+                    {
+                        // Not a frame: Mono writes an unhandled exception's text to stdout.
+                        lock (_errors)
+                            _errors.Add(text + new StreamReader(stdout).ReadToEnd());
+                        break;
+                    }
                 }
             }) { IsBackground = true }.Start();
         }

@@ -391,7 +391,7 @@ namespace CcTalkDevices
         {
             Thread.Sleep(1000);
 
-            while (true)
+            while (pollactive && bw_pollcoin == sender)
             {
 
                 // One poll can return at most 5 events, so cnt stays within this buffer.
@@ -693,7 +693,7 @@ namespace CcTalkDevices
             ShowCommStatus();
             EnableButtons(true);
 
-            btnRead_Click(null, null);
+            if (CurrSel.IsOpen) btnRead_Click(null, null);
         }
 
         private void btnRead_Click(object sender, EventArgs e)

@@ -219,7 +219,7 @@ namespace CcTalkDevices {
             int i, ix, j, n = 0;
             whValPollResponse[] response = new whValPollResponse[16];
 
-            while(true){           
+            while (bw_poll == sender && CurrVal.IsOpen) {
             response = new whValPollResponse[16];
             pollcnt++;
             CurrVal.PollValidator(ref response, ref n);
@@ -384,7 +384,7 @@ namespace CcTalkDevices {
             ShowValStatus();
             ShowCommStatus();
             EnableButtons(true);
-            btnRead_Click(null, null);
+            if (CurrVal.IsOpen) btnRead_Click(null, null);
         }
         private void btnRead_Click(object sender, EventArgs e) {
             EnableButtons(false);
