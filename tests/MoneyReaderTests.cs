@@ -108,11 +108,16 @@ namespace Terminal.Tests
         {
             using (ChromeHost host = StartProgram(Display))
             {
-                foreach (string text in new[] { "test", "anything", "exit", "run" })
+                // Each message is sent once the one before is answered: the program reads what has
+                // arrived as one message.
+                string[] texts = { "test", "anything", "exit" };
+                for (int i = 0; i < texts.Length; i++)
                 {
-                    host.Send("{\"text\":\"" + text + "\"}");
-                    System.Threading.Thread.Sleep(1500);
+                    host.Send("{\"text\":\"" + texts[i] + "\"}");
+                    Wait.Until(() => host.Frames.Length == i + 1, "the answer to " + texts[i]);
                 }
+                host.Send("{\"text\":\"run\"}");
+                System.Threading.Thread.Sleep(2000);
                 Assert.Equal(3, host.Frames.Count(m => (string)m["method"] == "system" && (string)m["value"] == "launch"));
                 Assert.Equal(3, host.Frames.Length);
                 Assert.False(host.Exited);
