@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Betting.Terminal.MoneyReader;
 using CcTalkDevices;
@@ -17,46 +16,21 @@ namespace Terminal.Tests
             ""clockRequest"": true, ""display"": [ ""Welcome"", ""Present card"" ], ""displayDuration"": 60000,
             ""cards"": [ { ""funds"": 20.0, ""mediaId"": 4711 } ], ""file"": { ""id"": 10, ""text"": ""ABCDEFGHIJKLMNOPQRST"" } } ]";
 
-        private sealed class Window : IDisposable
+        private sealed class Window : DeviceWindow<CashlessForm>
         {
-            private readonly FormRunner<CashlessForm> _runner;
-            public readonly CashlessForm Form;
             public readonly FrmMain Main;
 
             public Window(int address = 16)
+                : base(Reader, address, (dev, conf, main) => new CashlessForm(dev, conf, main, 1))
             {
-                DeviceWindows.UseDevices(Reader);
-                _runner = DeviceWindows.Open(1, address, (dev, conf, main) => new CashlessForm(dev, conf, main, 1));
-                Form = _runner.Form;
                 Main = Get<FrmMain>("mfrm");
             }
 
-            public T Get<T>(string field)
-            {
-                return Call(() => (T)typeof(CashlessForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
-            }
-
-            public string Text(string control)
-            {
-                object o = Get<object>(control);
-                return Call(() => o is ToolStripItem ? ((ToolStripItem)o).Text : ((Control)o).Text);
-            }
-
-            public T Call<T>(Func<T> f)
-            {
-                return (T)Form.Invoke(f);
-            }
-
-            public void Do(Action a)
-            {
-                Form.Invoke(a);
-            }
-
             /// <summary>Clicks a button once it is enabled: the vend buttons come back with the next poll.</summary>
-            public void Click(string button)
+            public override void Click(string button)
             {
                 Wait.Until(() => Call(() => Get<Button>(button).Enabled), button + " enabled");
-                Do(() => Get<Button>(button).PerformClick());
+                base.Click(button);
             }
 
             /// <summary>Opens, reads and polls the reader, and enables it; the greeting comes first.</summary>
@@ -81,12 +55,6 @@ namespace Terminal.Tests
             public double MainTotal
             {
                 get { return Call(() => Main.GlobalCredits[0].Total); }
-            }
-
-            public void Dispose()
-            {
-                Do(Form.Dispose);
-                _runner.Dispose();
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Betting.Terminal.MoneyReader;
 using CcTalkDevices;
@@ -21,65 +20,15 @@ namespace Terminal.Tests
             ""tubes"": [ {{ ""coins"": 20, ""capacity"": 60 }}, {{ ""coins"": 40, ""capacity"": 40 }}, {{ ""coins"": 12, ""capacity"": 40, ""error"": true }} ],
             ""inserts"": [ {0} ] }} ]";
 
-        /// <summary>
-        /// FrmMain and a ChangeGiverForm on one UI thread, as FrmMain opens it, the changer given the
-        /// inserts. The window only hides on Close, so its thread is ended with ExitThread.
-        /// </summary>
-        private sealed class Window : IDisposable
+        /// <summary>A ChangeGiverForm as FrmMain opens it, the changer given the inserts.</summary>
+        private sealed class Window : DeviceWindow<ChangeGiverForm>
         {
-            private readonly Thread _thread;
-            public ChangeGiverForm Form;
-            public FrmMain Main;
+            public readonly FrmMain Main;
 
             public Window(string inserts = "")
+                : base(string.Format(Changer, inserts), 55, (dev, conf, main) => new ChangeGiverForm(dev, conf, main, 1))
             {
-                DeviceWindows.UseDevices(string.Format(Changer, inserts));
-                ManualResetEvent shown = new ManualResetEvent(false);
-                _thread = new Thread(() =>
-                {
-                    Main = new FrmMain();
-                    Form = new ChangeGiverForm(new whCcTalkComm { Port = 1, Address = 55 }, new USBSelConfig(), Main, 1);
-                    Form.Shown += (s, e) => shown.Set();
-                    Application.Run(Form);
-                    Form.Dispose();
-                    Main.Dispose();
-                });
-                _thread.SetApartmentState(ApartmentState.STA);
-                _thread.IsBackground = true;
-                _thread.Start();
-                Assert.True(shown.WaitOne(20000), "the window did not show");
-            }
-
-            public T Get<T>(string field)
-            {
-                return Call(() => (T)typeof(ChangeGiverForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
-            }
-
-            public string Text(string control)
-            {
-                return Call(() => Get<Control>(control).Text);
-            }
-
-            public T Call<T>(Func<T> f)
-            {
-                return (T)Form.Invoke(f);
-            }
-
-            public void Do(Action a)
-            {
-                Form.Invoke(a);
-            }
-
-            public void Click(string button)
-            {
-                Do(() => Get<Button>(button).PerformClick());
-            }
-
-            /// <summary>Opens and reads the changer.</summary>
-            public void OpenAndRead()
-            {
-                Click("btnOpenClose");
-                Click("btnRead");
+                Main = Get<FrmMain>("mfrm");
             }
 
             /// <summary>A cell of the window's Totals list: 4 = count, 5 = total.</summary>
@@ -91,12 +40,6 @@ namespace Terminal.Tests
             public double MainTotal
             {
                 get { return Call(() => Main.SelCreditCount > 0 ? Main.GlobalCredits[0].Total : 0); }
-            }
-
-            public void Dispose()
-            {
-                Do(Application.ExitThread);
-                _thread.Join(10000);
             }
         }
 

@@ -61,4 +61,81 @@ namespace Terminal.Tests
                 .Invoke(o, new object[] { null, EventArgs.Empty });
         }
     }
+
+    /// <summary>
+    /// A device window as FrmMain creates it, on a simulated device at port 1: the tests reach its
+    /// controls by their field names and work them on the window's UI thread.
+    /// </summary>
+    internal class DeviceWindow<T> : IDisposable where T : Form
+    {
+        private readonly FormRunner<T> _runner;
+        public readonly T Form;
+
+        public DeviceWindow(string devices, int address, Func<whCcTalkComm, USBSelConfig, FrmMain, T> create)
+        {
+            DeviceWindows.UseDevices(devices);
+            _runner = DeviceWindows.Open(1, address, create);
+            Form = _runner.Form;
+        }
+
+        public TResult Get<TResult>(string field)
+        {
+            return Call(() => DeviceWindows.Get<TResult>(Form, field));
+        }
+
+        public TResult Call<TResult>(Func<TResult> f)
+        {
+            return (TResult)Form.Invoke(f);
+        }
+
+        public void Do(Action a)
+        {
+            Form.Invoke(a);
+        }
+
+        /// <summary>The text of a control or of a status bar item.</summary>
+        public string Text(string field)
+        {
+            object o = Get<object>(field);
+            return Call(() => o is ToolStripItem ? ((ToolStripItem)o).Text : ((Control)o).Text);
+        }
+
+        /// <summary>Brings the button's tab page to the front, as the user would, and clicks the button.</summary>
+        public virtual void Click(string button)
+        {
+            Do(() => Press(Get<Button>(button)));
+        }
+
+        /// <summary>Clicks a button on the UI thread, its tab page brought to the front first.</summary>
+        protected static void Press(Button b)
+        {
+            TabPage page = b.Parent as TabPage;
+            if (page != null)
+                ((TabControl)page.Parent).SelectedTab = page;
+            b.PerformClick();
+        }
+
+        public void OpenAndRead()
+        {
+            Click("btnOpenClose");
+            Click("btnRead");
+        }
+
+        /// <summary>One poll, as the timer's tick runs it; the timer is left stopped.</summary>
+        public void Tick()
+        {
+            Do(() =>
+            {
+                DeviceWindows.Click(Form, "tmrPoll_Tick");
+                Get<Timer>("tmrPoll").Enabled = false;
+            });
+        }
+
+        /// <summary>The window only hides on Close, so it is disposed to end its UI thread.</summary>
+        public void Dispose()
+        {
+            Do(Form.Dispose);
+            _runner.Dispose();
+        }
+    }
 }

@@ -1,8 +1,5 @@
-using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Betting.Terminal.MoneyReader;
-using CcTalkDevices;
 using whCcTalkCommunication;
 using Xunit;
 
@@ -19,50 +16,11 @@ namespace Terminal.Tests
             ""slots"": [ 0, 0, 0, 0, 0, 0, 0, 0, 0, 3 ] } ]";
 
         /// <summary>FrmMain and an EscrowSorterForm on one UI thread.</summary>
-        private sealed class Window : IDisposable
+        private sealed class Window : DeviceWindow<EscrowSorterForm>
         {
-            private readonly FormRunner<EscrowSorterForm> _runner;
-            public readonly EscrowSorterForm Form;
-
             public Window(int address = 32)
+                : base(Sorter, address, (dev, conf, main) => new EscrowSorterForm(dev, conf, main, 1))
             {
-                DeviceWindows.UseDevices(Sorter);
-                _runner = DeviceWindows.Open(1, address, (dev, conf, main) => new EscrowSorterForm(dev, conf, main, 1));
-                Form = _runner.Form;
-            }
-
-            public T Get<T>(string field)
-            {
-                return Call(() => (T)typeof(EscrowSorterForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
-            }
-
-            public T Call<T>(Func<T> f)
-            {
-                return (T)Form.Invoke(f);
-            }
-
-            public void Do(Action a)
-            {
-                Form.Invoke(a);
-            }
-
-            public string Text(string control)
-            {
-                return Call(() => Get<object>(control) is ToolStripItem ? Get<ToolStripItem>(control).Text : Get<Control>(control).Text);
-            }
-
-            /// <summary>Brings the button's tab to the front, as the user would, and clicks it.</summary>
-            public void Click(string button)
-            {
-                Do(() => Press(Get<Button>(button)));
-            }
-
-            private static void Press(Button b)
-            {
-                TabPage page = b.Parent as TabPage;
-                if (page != null)
-                    ((TabControl)page.Parent).SelectedTab = page;
-                b.PerformClick();
             }
 
             /// <summary>Clicks a button and reads the sorter's error in one go, before a poll can run.</summary>
@@ -97,12 +55,6 @@ namespace Terminal.Tests
                 if (Text("btnPoll") != "Stop Poll")
                     Click("btnPoll");
                 Wait.Until(() => Text("sbLastPoll") == status, "the sorter to be " + status);
-            }
-
-            public void Dispose()
-            {
-                Do(Form.Dispose);
-                _runner.Dispose();
             }
         }
 

@@ -8,54 +8,6 @@ using Xunit;
 
 namespace Terminal.Tests
 {
-    /// <summary>A device window as FrmMain creates it, on a simulated device at port 1.</summary>
-    internal sealed class DeviceWindow<T> : IDisposable where T : Form
-    {
-        private readonly FormRunner<T> _runner;
-        public readonly T Form;
-
-        public DeviceWindow(string devices, int address, Func<whCcTalkComm, USBSelConfig, FrmMain, T> create)
-        {
-            DeviceWindows.UseDevices(devices);
-            _runner = DeviceWindows.Open(1, address, create);
-            Form = _runner.Form;
-        }
-
-        public TResult Get<TResult>(string field)
-        {
-            return DeviceWindows.Get<TResult>(Form, field);
-        }
-
-        public TResult Call<TResult>(Func<TResult> f)
-        {
-            return (TResult)Form.Invoke(f);
-        }
-
-        public void Do(Action a)
-        {
-            Form.Invoke(a);
-        }
-
-        /// <summary>The text of a control or of a status bar item.</summary>
-        public string Text(string field)
-        {
-            object o = Get<object>(field);
-            return Call(() => o is ToolStripItem ? ((ToolStripItem)o).Text : ((Control)o).Text);
-        }
-
-        public void Click(string button)
-        {
-            Do(() => Get<Button>(button).PerformClick());
-        }
-
-        /// <summary>The window only hides on Close, so it is disposed to end its UI thread.</summary>
-        public void Dispose()
-        {
-            Do(Form.Dispose);
-            _runner.Dispose();
-        }
-    }
-
     /// <summary>The coin feeder window, as the main window opens it, on a simulated feeder.</summary>
     public class FeederFormTests
     {

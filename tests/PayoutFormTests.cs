@@ -1,9 +1,6 @@
-using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Betting.Terminal.MoneyReader;
 using CcTalkDevices;
-using whCcTalkCommunication;
 using Xunit;
 
 namespace Terminal.Tests
@@ -20,70 +17,17 @@ namespace Terminal.Tests
         private const string Multi = @"[ { ""port"": 1, ""address"": 3, ""category"": ""dcPayout"", ""manufacturer"": ""SIM"",
             ""values"": [ { ""value"": 0.5, ""id"": ""EU"", ""count"": 10 }, { ""value"": 2.0, ""id"": ""EU"", ""count"": 2 } ] } ]";
 
-        private sealed class Window : IDisposable
+        private sealed class Window : DeviceWindow<PayoutForm>
         {
-            private readonly FormRunner<PayoutForm> _runner;
-            public readonly PayoutForm Form;
-
             public Window(string devices, int address = 3)
+                : base(devices, address, (dev, conf, main) => new PayoutForm(dev, conf, main, 1))
             {
-                DeviceWindows.UseDevices(devices);
-                _runner = DeviceWindows.Open(1, address, (dev, conf, main) => new PayoutForm(dev, conf, main, 1));
-                Form = _runner.Form;
-            }
-
-            public T Get<T>(string field)
-            {
-                return Call(() => (T)typeof(PayoutForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
-            }
-
-            public string Text(string control)
-            {
-                object o = Get<object>(control);
-                return Call(() => o is ToolStripItem ? ((ToolStripItem)o).Text : ((Control)o).Text);
-            }
-
-            public T Call<T>(Func<T> f)
-            {
-                return (T)Form.Invoke(f);
-            }
-
-            public void Do(Action a)
-            {
-                Form.Invoke(a);
-            }
-
-            public void Click(string button)
-            {
-                Do(() => Get<Button>(button).PerformClick());
-            }
-
-            /// <summary>One poll, as the timer's tick runs it; the timer is left stopped.</summary>
-            public void Tick()
-            {
-                Do(() =>
-                {
-                    DeviceWindows.Click(Form, "tmrPoll_Tick");
-                    Get<Timer>("tmrPoll").Enabled = false;
-                });
-            }
-
-            public void OpenAndRead()
-            {
-                Click("btnOpenClose");
-                Click("btnRead");
             }
 
             public void PayOut(int coins)
             {
                 Do(() => Get<NumericUpDown>("nudNumberOfCoins").Value = coins);
                 Click("btnPayOut");
-            }
-
-            public void Dispose()
-            {
-                Do(Form.Dispose);
-                _runner.Dispose();
             }
         }
 

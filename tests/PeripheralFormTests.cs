@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Betting.Terminal.MoneyReader;
 using CcTalkDevices;
@@ -18,55 +17,17 @@ namespace Terminal.Tests
             ""dispenserType"": ""CardDispenser"", ""cards"": 5, ""escrowSwitch"": true, ""motorRejectMs"": 300,
             ""switches"": [ true, false, true, false, false, false, false, true ], ""pinDetected"": [ false, true ] } ]";
 
-        private sealed class Window : IDisposable
+        private sealed class Window : DeviceWindow<PeripheralForm>
         {
-            private readonly FormRunner<PeripheralForm> _runner;
-            public readonly PeripheralForm Form;
-
             public Window(int address = 80)
+                : base(Dongle, address, (dev, conf, main) => new PeripheralForm(dev, conf, main, 1))
             {
-                DeviceWindows.UseDevices(Dongle);
-                _runner = DeviceWindows.Open(1, address, (dev, conf, main) => new PeripheralForm(dev, conf, main, 1));
-                Form = _runner.Form;
             }
 
             /// <summary>What the dongle's commands have set.</summary>
             public SimPeripheralState Dev
             {
                 get { return (SimPeripheralState)SimDevice.Find(1, 80).State["peripheral"]; }
-            }
-
-            public T Get<T>(string field)
-            {
-                return Call(() => (T)typeof(PeripheralForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
-            }
-
-            public string Text(string control)
-            {
-                object o = Get<object>(control);
-                return Call(() => o is ToolStripItem ? ((ToolStripItem)o).Text : ((Control)o).Text);
-            }
-
-            public T Call<T>(Func<T> f)
-            {
-                return (T)Form.Invoke(f);
-            }
-
-            public void Do(Action a)
-            {
-                Form.Invoke(a);
-            }
-
-            /// <summary>Shows the button's tab page and clicks the button.</summary>
-            public void Click(string button)
-            {
-                Do(() =>
-                {
-                    Button b = Get<Button>(button);
-                    if (b.Parent is TabPage)
-                        Get<TabControl>("tclVariants").SelectedTab = (TabPage)b.Parent;
-                    b.PerformClick();
-                });
             }
 
             public void Select(string combo, int index)
@@ -84,27 +45,6 @@ namespace Terminal.Tests
                 return Call(() => Get<Control>(control).Enabled);
             }
 
-            /// <summary>One poll, as the timer's tick runs it; the timer is left stopped.</summary>
-            public void Tick()
-            {
-                Do(() =>
-                {
-                    DeviceWindows.Click(Form, "tmrPoll_Tick");
-                    Get<Timer>("tmrPoll").Enabled = false;
-                });
-            }
-
-            public void OpenAndRead()
-            {
-                Click("btnOpenClose");
-                Click("btnRead");
-            }
-
-            public void Dispose()
-            {
-                Do(Form.Dispose);
-                _runner.Dispose();
-            }
         }
 
         [Fact]

@@ -1,8 +1,5 @@
-using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Betting.Terminal.MoneyReader;
-using CcTalkDevices;
 using whCcTalkCommunication;
 using Xunit;
 
@@ -19,36 +16,11 @@ namespace Terminal.Tests
             ""path"": [ 1 ] } ]";
 
         /// <summary>FrmMain and a SerialBillDispenserForm on one UI thread.</summary>
-        private sealed class Window : IDisposable
+        private sealed class Window : DeviceWindow<SerialBillDispenserForm>
         {
-            private readonly FormRunner<SerialBillDispenserForm> _runner;
-            public readonly SerialBillDispenserForm Form;
-
             public Window()
+                : base(Dispenser, 33, (dev, conf, main) => new SerialBillDispenserForm(dev, conf, main, 1))
             {
-                DeviceWindows.UseDevices(Dispenser);
-                _runner = DeviceWindows.Open(1, 33, (dev, conf, main) => new SerialBillDispenserForm(dev, conf, main, 1));
-                Form = _runner.Form;
-            }
-
-            public T Get<T>(string field)
-            {
-                return Call(() => (T)typeof(SerialBillDispenserForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
-            }
-
-            public T Call<T>(Func<T> f)
-            {
-                return (T)Form.Invoke(f);
-            }
-
-            public void Do(Action a)
-            {
-                Form.Invoke(a);
-            }
-
-            public string Text(string control)
-            {
-                return Call(() => Get<object>(control) is ToolStripItem ? Get<ToolStripItem>(control).Text : Get<Control>(control).Text);
             }
 
             /// <summary>The texts of three boxes named prefix00..prefix02, joined by spaces.</summary>
@@ -60,20 +32,6 @@ namespace Terminal.Tests
             public void Set(string box, string text)
             {
                 Do(() => Get<TextBox>(box).Text = text);
-            }
-
-            /// <summary>Brings the button's tab to the front, as the user would, and clicks it.</summary>
-            public void Click(string button)
-            {
-                Do(() => Press(Get<Button>(button)));
-            }
-
-            private static void Press(Button b)
-            {
-                TabPage page = b.Parent as TabPage;
-                if (page != null)
-                    ((TabControl)page.Parent).SelectedTab = page;
-                b.PerformClick();
             }
 
             public void Dispense(string button, string q0, string q1, string q2)
@@ -89,12 +47,6 @@ namespace Terminal.Tests
             {
                 Click("btnPoll");
                 Wait.Until(() => Text("tbxStatusFlags") != "", "a poll");
-            }
-
-            public void Dispose()
-            {
-                Do(Form.Dispose);
-                _runner.Dispose();
             }
         }
 
