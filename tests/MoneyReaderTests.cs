@@ -286,6 +286,16 @@ namespace Terminal.Tests
         }
 
         [Fact]
+        public void RatesFetchedByOneListAreTheNextListsRates()
+        {
+            ECBCurrencyList fetched = new ECBCurrencyList();
+            Assert.Equal(ECBCurrencyErrors.Ok, fetched.UpdateRates());
+            ECBCurrencyList next = new ECBCurrencyList();
+            Assert.Equal(0.9371, next.RetrieveCurrency("CH").Rate);
+            Assert.Equal(fetched.currlist.Select(c => c.Code + c.Rate + c.Date), next.currlist.Select(c => c.Code + c.Rate + c.Date));
+        }
+
+        [Fact]
         public void UpdateRatesShowsTheFeedsRatesOrItsError()
         {
             DeviceWindows.UseDevices("[]");

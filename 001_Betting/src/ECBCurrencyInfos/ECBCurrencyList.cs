@@ -445,7 +445,7 @@ namespace ECBCurrencyInfos
                 {
                     for (j = 0; j < currlist.Length; j++)
                     {
-                        if (currlist[j].Code == sl[i])
+                        if (string.Equals(currlist[j].Code, sl[i], StringComparison.OrdinalIgnoreCase))
                         {
                             // REGISTRY_PATH already ends in a backslash, so this path holds a
                             // double separator before the code.
