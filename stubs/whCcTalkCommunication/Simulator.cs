@@ -124,7 +124,10 @@ namespace whCcTalkCommunication
 
         public static void Log(string format, params object[] args)
         {
-            Console.Error.WriteLine("[ccTalk] " + string.Format(format, args));
+            // The forms' finalizers close their devices at process exit, when stderr may be closed.
+            try { Console.Error.WriteLine("[ccTalk] " + string.Format(format, args)); }
+            catch (NotSupportedException) { }
+            catch (ObjectDisposedException) { }
         }
     }
 }
