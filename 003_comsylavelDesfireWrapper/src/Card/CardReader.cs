@@ -43,15 +43,15 @@ namespace com.sylavel.DesfireWrapper.Card
                     // so one reader's events never close another's card.
                     if (status != StateUnaware && (status & StateUnpowered) != StateUnpowered && (status & StateInUse) != StateInUse && (_card == null || _card.Reader == null || _card.Reader.Name == sender.Name))
                     {
-                        // Card absent: drop the open card and report null. OnCardChange is called
-                        // without a null check here.
+                        // Card absent: drop the open card and report null to any listener.
                         if ((status & StatePresent) == 0)
                         {
                             if (_card != null)
                                 _card.Disconnect();
 
                             _card = null;
-                            OnCardChange(_card);
+                            if (OnCardChange != null)
+                                OnCardChange(_card);
                         }
                         else if (_card == null && (status & StateMute) == 0)
                         {
@@ -73,7 +73,8 @@ namespace com.sylavel.DesfireWrapper.Card
                                 _card = null;
                             }
 
-                            OnCardChange(_card);
+                            if (OnCardChange != null)
+                                OnCardChange(_card);
                         }
                     }
                 }
