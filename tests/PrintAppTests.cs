@@ -43,6 +43,16 @@ namespace Terminal.Tests
         }
     }
 
+    /// <summary>PrintApp's data sources with no server to answer.</summary>
+    public class PrintAppWithoutServerTests
+    {
+        [Fact]
+        public void FailedDetailDownloadGivesNoRows()
+        {
+            Assert.Empty(new SlipDetails2().GetSlipDetails2(1001, 1, 2, "1423"));
+        }
+    }
+
     /// <summary>
     /// ReportViewerForm1 run as Main runs it, its standard input a file of framed messages; what it
     /// prints is read back from the PDF that CUPS-PDF writes under ~/PDF.
@@ -186,6 +196,19 @@ namespace Terminal.Tests
             string[] text = PrintThrough(Frame("{\"command\":\"reprint\",\"slipid\":\"1001\",\"langid\":1,\"timezone\":2}"),
                 f => f.StartReport3("1001", "1", "2"));
             Assert.Equal("1423", text[0]);
+        }
+
+        [Fact]
+        public void RequestsArrivingTogetherAreEachPrinted()
+        {
+            string[] before = Pdfs();
+            // The first one's name takes more bytes than characters.
+            using (Run(Frame(Payout.Replace("cashier2", "Jürgen")).Concat(Frame(Payout)).ToArray()))
+            {
+            }
+            Wait.Until(() => Pdfs().Length == before.Length + 2 && Tool("lpstat", "-o") == "", "the two printed PDFs", 30000);
+            string[] users = Pdfs().Except(before).Select(pdf => Regex.Match(Tool("pdftotext", "-layout", "\"" + pdf + "\"", "-"), @"User:\s+(\S+)").Groups[1].Value).ToArray();
+            Assert.Equal(new[] { "Jürgen", "cashier2" }, users.OrderBy(u => u, StringComparer.Ordinal));
         }
 
         [Fact]

@@ -92,32 +92,29 @@ namespace PrintApp
                 return null;
             }
 
-            StringBuilder message = new StringBuilder();
-            // Reading is capped at 4096 chars per call. With a length of 10000 the loop reads
-            // 4096, 4096 and then 1808.
-            char[] buffer = new char[Math.Min(bytelength, 4096)];
+            // The prefix counts the message's UTF-8 bytes. They are read from the stream itself, so
+            // nothing of the next message is read ahead, and reading waits for each part that
+            // has not arrived yet.
+            byte[] message = new byte[bytelength];
+            int total = 0;
 
-            using (System.IO.StreamReader Reader = new System.IO.StreamReader(stdin))
+            // The end of input stops the loop even if fewer bytes than the prefix announced have
+            // arrived.
+            while (total < bytelength)
             {
-                // Peek returns -1 at end of input, which stops the loop even if fewer chars than
-                // the prefix announced have arrived.
-                while (message.Length < bytelength && Reader.Peek() >= 0)
+                int read = stdin.Read(message, total, bytelength - total);
+                if (read <= 0)
                 {
-                    int read = Reader.Read(buffer, 0, Math.Min(buffer.Length, bytelength - message.Length));
-                    if (read <= 0)
-                    {
-                        break;
-                    }
-                    message.Append(buffer, 0, read);
+                    break;
                 }
-
+                total += read;
             }
-            return JsonConvert.DeserializeObject<JObject>(message.ToString());
+            return JsonConvert.DeserializeObject<JObject>(Encoding.UTF8.GetString(message, 0, total));
         }
 
         public PrintMessage ProcessMessage(JObject data)
         {
-            return data.Value<PrintMessage>();
+            return data.ToObject<PrintMessage>();
         }
 
         /// <summary>

@@ -115,9 +115,9 @@ namespace PrintApp
                 {
 
                 }
-                // MatchCode is compared exactly and is case-sensitive. A code with no match gives
-                // an empty list.
-                return JsonConvert.DeserializeObject<List<SlipDetail2>>(strSlipData).Where(s => s.MatchCode == MatchCode).ToList();
+                // MatchCode is compared exactly and is case-sensitive. A code with no match, or a
+                // failed download, gives an empty list.
+                return (JsonConvert.DeserializeObject<List<SlipDetail2>>(strSlipData) ?? new List<SlipDetail2>()).Where(s => s.MatchCode == MatchCode).ToList();
             }
 
         }
