@@ -61,16 +61,16 @@ namespace Terminal.Tests
             }) { IsBackground = true }.Start();
         }
 
-        /// <summary>Sends one framed message; null ends the input.</summary>
-        public void Send(string json)
+        /// <summary>Sends framed messages in one write; null ends the input.</summary>
+        public void Send(params string[] jsons)
         {
             Stream stdin = _process.StandardInput.BaseStream;
-            if (json == null)
+            if (jsons == null)
             {
                 stdin.Close();
                 return;
             }
-            byte[] frame = Frame(json);
+            byte[] frame = jsons.SelectMany(Frame).ToArray();
             try
             {
                 stdin.Write(frame, 0, frame.Length);

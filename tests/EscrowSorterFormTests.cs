@@ -178,6 +178,9 @@ namespace Terminal.Tests
             using (Window w = new Window())
             {
                 w.Click("btnOpenClose");
+                // Before the read the boxes are empty: nothing is sent, and the window stays usable.
+                w.Click("btnPaths");
+                Assert.True(w.Call(() => w.Get<Button>("btnQuit").Enabled && w.Get<Button>("btnPaths").Enabled));
                 w.Click("btnRead");
                 w.Do(() => w.Get<TextBox>("tbPath00").Text = "7");
                 w.Click("btnPaths");

@@ -108,18 +108,16 @@ namespace Terminal.Tests
         {
             using (ChromeHost host = StartProgram(Display))
             {
-                // Each message is sent once the one before is answered: the program reads what has
-                // arrived as one message.
-                string[] texts = { "test", "anything", "exit" };
-                for (int i = 0; i < texts.Length; i++)
-                {
-                    host.Send("{\"text\":\"" + texts[i] + "\"}");
-                    Wait.Until(() => host.Frames.Length == i + 1, "the answer to " + texts[i]);
-                }
+                Func<int> launches = () => host.Frames.Count(m => (string)m["method"] == "system" && (string)m["value"] == "launch");
+                // Sent together, the messages are read one by one; a halt before any row is focused halts nothing.
+                host.Send("{\"text\":\"test\"}", "{\"text\":\"halt\"}", "{\"text\":\"anything\"}");
+                Wait.Until(() => launches() == 3, "the answers to the three messages");
+                host.Send("{\"text\":\"exit\"}");
+                Wait.Until(() => launches() == 4, "the answer to exit");
                 host.Send("{\"text\":\"run\"}");
                 System.Threading.Thread.Sleep(2000);
-                Assert.Equal(3, host.Frames.Count(m => (string)m["method"] == "system" && (string)m["value"] == "launch"));
-                Assert.Equal(3, host.Frames.Length);
+                Assert.Equal(4, launches());
+                Assert.Equal(5, host.Frames.Length);
                 Assert.False(host.Exited);
             }
         }
@@ -140,6 +138,38 @@ namespace Terminal.Tests
                 host.Send("{\"text\":\"halt\"}");
                 host.WaitFor(m => (string)m["value"] == "halt", "system/halt");
                 Wait.Until(() => host.Errors.Any(l => l != null && l.Contains("address 40: SetMasterInhibit(True)")), "the validator's master inhibit");
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern int pipe(int[] fds);
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern int dup2(int fd, int fd2);
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern int close(int fd);
+
+        [Fact]
+        public void WindowWorksWhileTheInputStaysOpen()
+        {
+            DeviceWindows.UseDevices(Devices(Display));
+            int[] fds = new int[2];
+            pipe(fds);
+            dup2(fds[0], 0);
+            try
+            {
+                // Chrome keeps the input open between messages.
+                using (FormRunner<FrmMain> main = new FormRunner<FrmMain>(() => new FrmMain()))
+                {
+                    main.Call(f => { DeviceWindows.Click(f, "BtnSearch_Click"); return 0; });
+                    Assert.Equal(1, main.Call(Rows));
+                }
+            }
+            finally
+            {
+                close(fds[1]);
+                close(fds[0]);
             }
         }
 
@@ -199,6 +229,7 @@ namespace Terminal.Tests
                     cb.SelectedIndex = cb.Items.IndexOf("USD");
                     DeviceWindows.Get<CheckBox>(f, "chkInDepthSearch").Checked = true;
                     DeviceWindows.Get<CheckBox>(f, "chkSearchMDB").Checked = true;
+                    DeviceWindows.Get<TextBox>(f, "tbxPinCode").Text = "654321";
                     DeviceWindows.Get<ListView>(f, "lvDevices").Columns[4].Width = 200;
                     f.Left = 30;
                     f.Top = 20;
@@ -211,14 +242,25 @@ namespace Terminal.Tests
                     Assert.Equal("USD", DeviceWindows.Get<ComboBox>(f, "cbBaseCurrency").Text);
                     Assert.True(DeviceWindows.Get<CheckBox>(f, "chkInDepthSearch").Checked);
                     Assert.True(DeviceWindows.Get<CheckBox>(f, "chkSearchMDB").Checked);
+                    Assert.Equal("654321", DeviceWindows.Get<TextBox>(f, "tbxPinCode").Text);
                     Assert.Equal(200, DeviceWindows.Get<ListView>(f, "lvDevices").Columns[4].Width);
                     // Mono places a window after its Load, so the stored position is read from the registry.
                     using (Microsoft.Win32.RegistryKey win = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\torvaza\CcTalkDevices\Windows\Main"))
                         Assert.Equal(new object[] { 30, 20 }, new[] { win.GetValue("Left"), win.GetValue("Top") });
                     ComboBox cb = DeviceWindows.Get<ComboBox>(f, "cbBaseCurrency");
                     cb.SelectedIndex = cb.Items.IndexOf("EUR");
-                    DeviceWindows.Get<CheckBox>(f, "chkInDepthSearch").Checked = false;
                     DeviceWindows.Get<CheckBox>(f, "chkSearchMDB").Checked = false;
+                    DeviceWindows.Get<TextBox>(f, "tbxPinCode").Text = "123456";
+                    return 0;
+                });
+            // With no base currency stored, the settings after it are still read.
+            using (Microsoft.Win32.RegistryKey currency = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\torvaza\CcTalkDevices\Currency", true))
+                currency.DeleteValue("BaseCurrency");
+            using (FormRunner<FrmMain> main = DeviceWindows.ShowMain())
+                main.Call(f =>
+                {
+                    Assert.True(DeviceWindows.Get<CheckBox>(f, "chkInDepthSearch").Checked);
+                    DeviceWindows.Get<CheckBox>(f, "chkInDepthSearch").Checked = false;
                     return 0;
                 });
         }
@@ -308,6 +350,12 @@ namespace Terminal.Tests
                     ListViewItem usd = DeviceWindows.Get<ListView>(f, "lvCurrencies").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "USD");
                     Assert.Equal(string.Format("{0:f4}", 1.0512), usd.SubItems[5].Text);
                     Assert.Equal(string.Format("{0:d}", new DateTime(2026, 12, 11)), usd.SubItems[6].Text);
+
+                    // An answer that is no XML: the update and the connection check fail, and the button is off.
+                    DeviceWindows.Get<ECBCurrencyList>(f, "Currencies").WebAddress = System.Configuration.ConfigurationManager.AppSettings["SlipTextUrl"];
+                    DeviceWindows.Click(f, "btnUpdateRates_Click");
+                    Assert.Equal("Update failed: XML source corrupted.", DeviceWindows.Get<Label>(f, "label01").Text);
+                    Assert.False(DeviceWindows.Get<Button>(f, "btnUpdateRates").Enabled);
 
                     DeviceWindows.Get<ECBCurrencyList>(f, "Currencies").WebAddress = "http://127.0.0.1:9/eurofxref-daily.xml";
                     DeviceWindows.Click(f, "btnUpdateRates_Click");

@@ -119,6 +119,24 @@ namespace Terminal.Tests
         }
 
         [Fact]
+        public void Poll_AfterACommunicationErrorIsPollingAgain()
+        {
+            using (Window w = new Window())
+            {
+                w.OpenAndRead();
+                w.Click("btnPoll");
+                whPeripheralComm dev = w.Get<whPeripheralComm>("CurrPeri");
+                w.Do(() => dev.CloseComm());
+                w.Tick();
+                Assert.Equal(CashDeviceStates.Failure, w.Form.Status);
+                w.Do(() => dev.OpenComm());
+                w.Tick();
+                Assert.Equal(CashDeviceStates.Polling, w.Form.Status);
+                Assert.Equal("ccNoError", w.Text("sbLastError"));
+            }
+        }
+
+        [Fact]
         public void StartCycle_ClosesTheMotorRejectSwitchWhileTheCycleRuns()
         {
             using (Window w = new Window())

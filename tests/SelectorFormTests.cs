@@ -13,10 +13,10 @@ namespace Terminal.Tests
         private readonly List<int> _coins = new List<int>();
 
         /// <summary>Opens the selector's window as FrmMain does; it opens, reads and polls by itself.</summary>
-        private FormRunner<SelectorForm> Open()
+        private FormRunner<SelectorForm> Open(string third = "{ \"value\": 2, \"id\": \"EU\", \"enabled\": true }")
         {
             DeviceWindows.UseDevices("[{ \"port\": 1, \"address\": 2, \"category\": \"dcSelector\", \"values\": [ { \"value\": 0.5, \"id\": \"EU\", \"enabled\": true },"
-                + " { \"value\": 1, \"id\": \"EU\", \"enabled\": true }, { \"value\": 2, \"id\": \"EU\", \"enabled\": true } ] }]");
+                + " { \"value\": 1, \"id\": \"EU\", \"enabled\": true }, " + third + " ] }]");
             FormRunner<SelectorForm> sel = DeviceWindows.Open(1, 2, (d, c, m) => new SelectorForm(d, c, m, 1));
             sel.Form.HandleSelectorCoin += r => { lock (_coins) _coins.Add(r.CoinIndex); return true; };
             Wait.Until(() => sel.Form.Status == CashDeviceStates.Polling, "the selector to poll");
@@ -115,6 +115,16 @@ namespace Terminal.Tests
                 Click(sel, "btnPoll_Click");
                 Wait.Until(() => Coins().Length == 1, "the coin after polling starts again");
                 Assert.Equal(CashDeviceStates.Polling, sel.Form.Status);
+            }
+        }
+
+        [Fact]
+        public void SelectorWithAnEmptyThirdSlotIsReadAndPolls()
+        {
+            using (FormRunner<SelectorForm> sel = Open("{ \"value\": 0, \"id\": \"\" }"))
+            {
+                Insert(1);
+                Assert.Equal(new[] { 1 }, Coins());
             }
         }
 

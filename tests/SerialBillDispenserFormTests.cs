@@ -127,6 +127,10 @@ namespace Terminal.Tests
                 Assert.Equal("3 2 0", w.Texts("tbxPicked"));
                 Assert.Equal("3 2 0", w.Texts("tbxEjected"));
                 Assert.Equal("0 0 0", w.Texts("tbxRejected"));
+                // A quantity no byte holds is refused, not sent as another number.
+                w.Dispense("btnDispense", "258", "0", "0");
+                Assert.Equal("ccParamError", w.Text("sbLastError"));
+                Assert.Equal("  ", w.Texts("tbxPicked"));
             }
         }
 

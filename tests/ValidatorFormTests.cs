@@ -1,3 +1,4 @@
+using System.Linq;
 using Betting.Terminal.MoneyReader;
 using CcTalkDevices;
 using whCcTalkCommunication;
@@ -8,10 +9,10 @@ namespace Terminal.Tests
     public class ValidatorFormTests
     {
         /// <summary>Opens the validator's window as FrmMain does; it opens, reads, enables and polls by itself.</summary>
-        private static FormRunner<ValidatorForm> Open()
+        private static FormRunner<ValidatorForm> Open(int bills = 5)
         {
-            DeviceWindows.UseDevices("[{ \"port\": 1, \"address\": 40, \"category\": \"dcValidator\", \"masterInhibit\": true, \"values\": [ { \"value\": 5, \"id\": \"EU\" },"
-                + " { \"value\": 10, \"id\": \"EU\" }, { \"value\": 20, \"id\": \"EU\" }, { \"value\": 50, \"id\": \"EU\" }, { \"value\": 100, \"id\": \"EU\" } ] }]");
+            DeviceWindows.UseDevices("[{ \"port\": 1, \"address\": 40, \"category\": \"dcValidator\", \"masterInhibit\": true, \"values\": [ "
+                + string.Join(", ", new[] { 5, 10, 20, 50, 100 }.Take(bills).Select(v => "{ \"value\": " + v + ", \"id\": \"EU\" }")) + " ] }]");
             FormRunner<ValidatorForm> val = DeviceWindows.Open(1, 40, (d, c, m) => new ValidatorForm(d, c, m, 1));
             Wait.Until(() => val.Form.Status == CashDeviceStates.Polling, "the validator to poll");
             return val;
@@ -50,6 +51,25 @@ namespace Terminal.Tests
                 // The halt message's path.
                 val.Call(f => { f.MasterInhibitClick(); return 0; });
                 Assert.False(SimDevice.Find(1, 40).MasterInhibit);
+            }
+        }
+
+        [Fact]
+        public void StopPollLeavesBillsUntilPollingStartsAgain()
+        {
+            // Three bills: the read tries again a few times for the two missing ones, then goes on.
+            using (FormRunner<ValidatorForm> val = Open(3))
+            {
+                val.Call(f => { f.StopPoll(); return 0; });
+                Assert.Equal(CashDeviceStates.Open, val.Form.Status);
+                SimDevice d = SimDevice.Find(1, 40);
+                lock (d)
+                    d.Inserts.Enqueue(0);
+                System.Threading.Thread.Sleep(1500);
+                lock (d)
+                    Assert.Single(d.Inserts);
+                val.Call(f => { DeviceWindows.Click(f, "btnPoll_Click"); return 0; });
+                Wait.Until(() => { lock (d) return d.Inserts.Count == 0; }, "the bill after polling starts again");
             }
         }
 

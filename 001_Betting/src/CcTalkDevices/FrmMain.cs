@@ -24,6 +24,8 @@ namespace CcTalkDevices
         public int SelCreditCount = 0;
 		private whCcTalkDeviceList CurrentDevs = null;
 		private CashDeviceForm[] DeviceWindows = null;
+		// Every window writes its messages to the Chrome app under this lock, one whole message at a time.
+		internal static readonly object ChromeOutput = new object();
 		private ECBCurrencyList Currencies = null;
 		private double TotalCredit = 0.0;
 		private USBSelConfig CurrConfig = null;
@@ -245,8 +247,12 @@ namespace CcTalkDevices
 			Showing = false;
 			EnableButtons(true);
 			cbxPortType.SelectedIndex = 0;
-			tbxPinCode.Text = "123456";
+			tbxPinCode.Text = CurrConfig.PINCode ?? "123456";
 			chkSearchCcTalk.Checked = true;
+			// Messages are read on a thread of their own, so the window keeps answering while the
+			// input stays open; what they do to the windows is done on the UI thread.
+			new System.Threading.Thread(() =>
+			{
 			while ((message = ReadChromeApp()) != null)
 			{
 				string response = ProcessMessage(message);
@@ -257,18 +263,26 @@ namespace CcTalkDevices
 				}
 				else if (response == "run")
 				{
+					Invoke((MethodInvoker)delegate
+					{
 					BtnSearch_Click(null, null);
 					for (int i=0; i<lvDevices.Items.Count; i++)
 					{
 						lvDevices.Items[i].Focused = true;
 						lvDevices_DoubleClick(null, null);
                     }
+					});
                 }
 				else if (response == "halt")
 				{
 					WriteChromeApp("system", "halt");
+					Invoke((MethodInvoker)delegate
+					{
+					// Before any row is focused there is no validator to halt.
+					if (lvDevices.FocusedItem == null) return;
 					int i = lvDevices.FocusedItem.Index;
 					((ValidatorForm)DeviceWindows[i]).MasterInhibitClick();
+					});
 				}
                 else if (response == "start")
                 {
@@ -279,6 +293,7 @@ namespace CcTalkDevices
 					WriteChromeApp("system", "reset");
 				}
 			}
+			}) { IsBackground = true }.Start();
 		}
 
 		// reads process's standard input and returns it in a JObject
@@ -291,15 +306,12 @@ namespace CcTalkDevices
 			stdin.Read(bytes, 0, 4);
 			length = System.BitConverter.ToInt32(bytes, 0);
 
-			System.Char[] chars = new System.Char[length];
-			using (StreamReader sr = new StreamReader(stdin))
-			{
-				while (sr.Peek() >= 0)
-				{
-					sr.Read(chars, 0, chars.Length);
-				}
-			}
-			return JsonConvert.DeserializeObject<JObject>(new string(chars));
+			// The length counts the message's UTF-8 bytes; they are read from the stream itself, so
+			// nothing of the next message is read ahead.
+			byte[] body = new byte[length];
+			int got = 0, n;
+			while (got < length && (n = stdin.Read(body, got, length - got)) > 0) got += n;
+			return JsonConvert.DeserializeObject<JObject>(System.Text.Encoding.UTF8.GetString(body, 0, got));
 		}
 
 		// handle command from Chrome app
@@ -318,6 +330,10 @@ namespace CcTalkDevices
 					return "halt";
 				case "restart":
 					return "restart";
+				case "start":
+					return "start";
+				case "reset":
+					return "reset";
 				default:
 					return "echo: " + text;
 			}
@@ -333,12 +349,15 @@ namespace CcTalkDevices
 			//sending response
 			byte[] responseBytes = System.Text.Encoding.UTF8.GetBytes(response.ToString(Newtonsoft.Json.Formatting.None));
 			System.IO.Stream stdout = Console.OpenStandardOutput();
+			lock (ChromeOutput)
+			{
 			stdout.WriteByte((byte)((responseBytes.Length >> 0) & 0xFF));
 			stdout.WriteByte((byte)((responseBytes.Length >> 8) & 0xFF));
 			stdout.WriteByte((byte)((responseBytes.Length >> 16) & 0xFF));
 			stdout.WriteByte((byte)((responseBytes.Length >> 24) & 0xFF));
 			stdout.Write(responseBytes, 0, responseBytes.Length);
 			stdout.Flush();
+			}
 		}
 
 		private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -392,6 +411,8 @@ namespace CcTalkDevices
 				int NumSca = 0;
 				int NumFed = 0;
 				int NumCas = 0;
+				int NumEsc = 0;
+				int NumMis = 0;
                 for (int i = 0; i < CurrentDevs.Count; i++) DeviceWindows[i] = null;
                 for (int i = 0; i < CurrentDevs.Count; i++)
                 {
@@ -424,10 +445,10 @@ namespace CcTalkDevices
 								DeviceWindows[i] = new CashlessForm(CurrentDevs.CcTalkDevices[i], CurrConfig, this, NumCas++ + 1);
                                 break;
 							case whCcTalkCategory.dcEscrow:
-								DeviceWindows[i] = new EscrowSorterForm(CurrentDevs.CcTalkDevices[i], CurrConfig, this, NumCas++ + 1);
+								DeviceWindows[i] = new EscrowSorterForm(CurrentDevs.CcTalkDevices[i], CurrConfig, this, NumEsc++ + 1);
                                 break;
 							case whCcTalkCategory.dcMiscell:
-								DeviceWindows[i] = new SerialBillDispenserForm(CurrentDevs.CcTalkDevices[i], CurrConfig, this, NumCas++ + 1);
+								DeviceWindows[i] = new SerialBillDispenserForm(CurrentDevs.CcTalkDevices[i], CurrConfig, this, NumMis++ + 1);
                                 break;
 							default:
 								DeviceWindows[i] = new UnsupportedForm(CurrentDevs.CcTalkDevices[i], CurrConfig);
@@ -730,7 +751,8 @@ namespace CcTalkDevices
 			i = lvDevices.FocusedItem.Index;
 			((ValidatorForm)DeviceWindows[i]).CloseScreen();
 
-			croscount = ((SelectorForm)DeviceWindows[0]).CloseScrennSelector();
+			SelectorForm selector = (SelectorForm)Array.Find(DeviceWindows, w => w is SelectorForm);
+			if (selector != null) croscount = selector.CloseScrennSelector();
 			while (croscount >0)
             {
 				BtnSearch_Click(null, null);

@@ -597,9 +597,9 @@ namespace CcTalkDevices
         sbPollAct.BackColor = SystemColors.Control;
       }
 
-      // Only an error updates the status bar and the device state. A later successful poll leaves
-      // both as they were.
-      if (CurrPay.LastError != whCcTalkErrors.ccNoError)
+      // An error updates the status bar and the device state, and so does the first successful
+      // poll after a failure.
+      if (CurrPay.LastError != whCcTalkErrors.ccNoError || currstate == CashDeviceStates.Failure)
       {
         ShowCommStatus();
         if (CurrPay.LastError == whCcTalkErrors.ccNoError)

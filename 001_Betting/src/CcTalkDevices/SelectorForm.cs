@@ -416,7 +416,7 @@ namespace CcTalkDevices
                                 // entries. Value.ToString() follows the current culture, so the
                                 // receiver must expect that decimal separator. Any exception here,
                                 // including an index outside 0..15, sends the exception message as
-                                // the value instead.
+                                // a System message instead.
                                 byte[] encryptionCoinValue = Aes_Encrypt(SelCoinValues[indexValue].Value.ToString());
                                 string coinValue64Base = Convert.ToBase64String(encryptionCoinValue);
 
@@ -425,7 +425,7 @@ namespace CcTalkDevices
                             catch (Exception ex)
                             {
 
-                                WriteChromeApp("Money",
+                                WriteChromeApp("System",
                             ex.Message.ToString());
 
 
@@ -445,7 +445,7 @@ namespace CcTalkDevices
                     }
                 }
 
-                if (selpr.Length > 0 || CurrSel.LastError != whCcTalkErrors.ccNoError)
+                if (pollactive && (selpr.Length > 0 || CurrSel.LastError != whCcTalkErrors.ccNoError))
                 {
                     ShowCommStatus();
                     if (CurrSel.LastError == whCcTalkErrors.ccNoError)
@@ -701,14 +701,15 @@ namespace CcTalkDevices
             EnableButtons(false);
 
             bool retval = false;
-            // This retries every 500 ms until ReadSelector returns true, blocking the UI thread
-            // meanwhile. ReadSelector returns false whenever one of the first three coin slots has
-            // no value.
+            int tries = 0;
+            // This retries every 500 ms, up to five reads, until ReadSelector returns true,
+            // blocking the UI thread meanwhile. ReadSelector returns false whenever one of the
+            // first three coin slots has no value.
             do
             {
                 retval = ReadSelector();
                 Thread.Sleep(500);
-            } while (!retval);
+            } while (!retval && ++tries < 5);
             ShowCommStatus();
 
             EnableButtons(true);
@@ -881,13 +882,17 @@ namespace CcTalkDevices
             // encoding. Nothing else may write to stdout, or the receiver's framing breaks.
             var stdout = Console.OpenStandardOutput();
             // The 4-byte length prefix is written least significant byte first. For a 300-byte
-            // message the prefix is 2C 01 00 00, followed by the JSON bytes.
+            // message the prefix is 2C 01 00 00, followed by the JSON bytes. The poll worker and
+            // the UI thread both write, one whole message at a time.
+            lock (FrmMain.ChromeOutput)
+            {
             stdout.WriteByte((byte)((buffer.Length >> 0) & 0xFF));
             stdout.WriteByte((byte)((buffer.Length >> 8) & 0xFF));
             stdout.WriteByte((byte)((buffer.Length >> 16) & 0xFF));
             stdout.WriteByte((byte)((buffer.Length >> 24) & 0xFF));
             stdout.Write(buffer, 0, buffer.Length);
             stdout.Flush();
+            }
         }
 
         public byte[] Aes_Encrypt(string plainText)

@@ -171,17 +171,18 @@ public class USBSelConfig
     try
     {
       creg = Registry.CurrentUser.OpenSubKey(REGISTRY_PATH + @"Currency");
-      basecurr = (string) creg.GetValue("BaseCurrency", 1);
+      basecurr = (string) creg.GetValue("BaseCurrency", basecurr);
       creg.Close();
       creg = Registry.CurrentUser.OpenSubKey(REGISTRY_PATH + @"Validator");
       // Only a stored 1 means true; any other number reads as false.
       valescrow = ((int) creg.GetValue("Escrow", 1)) == 1;
+      creg.Close();
       creg = Registry.CurrentUser.OpenSubKey(REGISTRY_PATH + @"Devices");
       indptsearch = ((int) creg.GetValue("InDepthSearch", 0)) == 1;
       searchoptions = (whSearchOptions) creg.GetValue("SearchOptions", 0);
       autoload = ((int) creg.GetValue("AutoLoadList", 0)) == 1;
       porttype = (string) creg.GetValue("PortType", "USB");
-      pincode = "123456";
+      pincode = (string) creg.GetValue("PINCode", "123456");
       creg.Close();
     }
     catch (Exception)
@@ -197,6 +198,7 @@ public class USBSelConfig
       creg.Close();
       creg = Registry.CurrentUser.CreateSubKey(REGISTRY_PATH + @"Validator");
       creg.SetValue("Escrow", valescrow, RegistryValueKind.DWord);
+      creg.Close();
       creg = Registry.CurrentUser.CreateSubKey(REGISTRY_PATH + @"Devices");
       creg.SetValue("InDepthSearch", indptsearch, RegistryValueKind.DWord);
       // The enum is stored as its integer value and cast back in Load.

@@ -170,6 +170,7 @@ namespace CcTalkDevices {
         }
 
         public void StopPoll() {
+            bw_poll = null;
             btnPoll.Text = "Start Poll";
             pollcnt = 0;
             if (CurrVal.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Open);
@@ -244,7 +245,7 @@ namespace CcTalkDevices {
 
                                 }
                                 catch (Exception ex) {
-                                    WriteChromeApp("Money", ex.Message);                        
+                                    WriteChromeApp("System", ex.Message);                        
                                 }
                                 break;
                             case whValBillPosition.ccTalkValBillInEscrow:
@@ -389,10 +390,11 @@ namespace CcTalkDevices {
         private void btnRead_Click(object sender, EventArgs e) {
             EnableButtons(false);
             bool result = false;
+            int tries = 0;
             do {
                 result=ReadValidator();
                 Thread.Sleep(500);
-            } while (result == false);
+            } while (result == false && ++tries < 5);
             ShowCommStatus();
             EnableButtons(true);
             btnInhibit_Click(null, null);
@@ -527,18 +529,13 @@ namespace CcTalkDevices {
             stdin.Read(bytes, 0, 4);
             length = System.BitConverter.ToInt32(bytes, 0);
 
-            var input = new char[length];
-            
-            using (var sr = new StreamReader(stdin))
-            {
-                while (sr.Peek() >= 0)
-                {
-                    sr.Read(input, 0, input.Length);
-                }
-            }
+            // The length counts UTF-8 bytes, read from the stream itself so nothing of the next message is read ahead
+            var input = new byte[length];
+            int got = 0, n;
+            while (got < length && (n = stdin.Read(input, got, length - got)) > 0) got += n;
 
             // deserialize the incoming JSON message
-            return JsonConvert.DeserializeObject<JObject>(new string(input));
+            return JsonConvert.DeserializeObject<JObject>(Encoding.UTF8.GetString(input, 0, got));
         }
 
         public String ProcessMessage(JObject data)
@@ -572,6 +569,8 @@ namespace CcTalkDevices {
 
             System.IO.Stream stdout = Console.OpenStandardOutput();
 
+            // The poll worker and the UI thread both write: one whole message at a time
+            lock (FrmMain.ChromeOutput) {
             // Send the length of the message first so Chrome knows how much to read from the stream
             stdout.WriteByte((byte)((bytes.Length >> 0) & 0xFF));
             stdout.WriteByte((byte)((bytes.Length >> 8) & 0xFF));
@@ -581,6 +580,7 @@ namespace CcTalkDevices {
             // Send the actual message last and then flush the stream to send it to Chrome
             stdout.Write(bytes, 0, bytes.Length);
             stdout.Flush();
+            }
         }
 
         public byte[] Aes_Encrypt(String plainText)

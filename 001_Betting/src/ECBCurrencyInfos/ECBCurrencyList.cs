@@ -151,8 +151,8 @@ namespace ECBCurrencyInfos
         /// </summary>
         public bool CheckConnection()
         {
-            // Opens the feed and reads one node; only network errors count as no connection, other
-            // exceptions propagate.
+            // Opens the feed and reads one node; network errors and content that is no XML count as
+            // no connection, other exceptions propagate.
             XmlTextReader xtxtrd;
 
             try
@@ -169,7 +169,7 @@ namespace ECBCurrencyInfos
             {
                 xtxtrd.Read();
             }
-            catch (System.Net.WebException)
+            catch (Exception ex) when (ex is System.Net.WebException || ex is XmlException)
             {
                 xtxtrd.Close();
                 return false;
@@ -286,6 +286,12 @@ namespace ECBCurrencyInfos
                 xtxtrd.Close();
                 InitCurrencies();
                 return ECBCurrencyErrors.XMLNotFound;
+            }
+            catch (Exception ex) when (ex is XmlException || ex is FormatException)
+            {
+                xtxtrd.Close();
+                InitCurrencies();
+                return ECBCurrencyErrors.XMLFormat;
             }
             xtxtrd.Close();
 
@@ -415,9 +421,8 @@ namespace ECBCurrencyInfos
                         creg.SetValue("NumericCode", string.Format("{0:d3}", currlist[i].NumericCode), RegistryValueKind.String);
                         creg.SetValue("Decimals", string.Format("{0:d1}", currlist[i].Decimals), RegistryValueKind.String);
                         creg.SetValue("Description", currlist[i].Description, RegistryValueKind.String);
-                        // Rounds to four decimals, so a rate like 12780.82 keeps its value but
-                        // 0.68185 is stored as 0.6819 (or 0.6818, depending on the midpoint rule).
-                        creg.SetValue("Rate", string.Format("{0:f4}", currlist[i].Rate), RegistryValueKind.String);
+                        // Stored in full ("R"), so a rate like 0.68185 is read back unchanged.
+                        creg.SetValue("Rate", string.Format("{0:R}", currlist[i].Rate), RegistryValueKind.String);
                         // Stores only the short date in the current culture; the time of day is
                         // lost on reload.
                         creg.SetValue("Date", string.Format("{0:d}", currlist[i].Date), RegistryValueKind.String);
@@ -450,7 +455,7 @@ namespace ECBCurrencyInfos
                             // REGISTRY_PATH already ends in a backslash, so this path holds a
                             // double separator before the code.
                             creg = Registry.CurrentUser.OpenSubKey(REGISTRY_PATH + "\\" + sl[i]);
-                            // Stored rates are written with "f4" in the current culture and read
+                            // Stored rates are written with "R" in the current culture and read
                             // back with the current culture, so the decimal separator must match
                             // between save and load.
                             currlist[j].Rate = Convert.ToDouble((string)creg.GetValue("Rate", 1));

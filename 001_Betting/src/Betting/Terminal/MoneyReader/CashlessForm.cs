@@ -198,7 +198,7 @@ namespace Betting.Terminal.MoneyReader
                 tbFileText.Text = "";
                 // Rows hold eight bytes each. A Length of 20 gives 3 rows, the last with 4 bytes
                 // and 4 blank cells.
-                for (i = 0; i < (CurrCashless.ReceivedFile.Length / 8) + 1; i++)
+                for (i = 0; i < (CurrCashless.ReceivedFile.Length + 7) / 8; i++)
                 {
                     litems = new String[10];
                     // The first cell of each row sits in a zero-width column, so the eight bytes

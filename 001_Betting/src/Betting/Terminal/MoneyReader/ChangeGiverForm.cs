@@ -676,7 +676,8 @@ public class ChangeGiverForm : CashDeviceForm
             EnableButtons(false);
             for (int i = 0; i < 16; i++)
             {
-                if (tbPayouts[i].Enabled)
+                // A slot without a tube has its box made read-only by the read, whatever text it keeps.
+                if (tbPayouts[i].Enabled && !tbPayouts[i].ReadOnly)
                 {
                     try
                     {
@@ -774,8 +775,8 @@ public class ChangeGiverForm : CashDeviceForm
                                 break;
                         }
                         UpdateCreditList();
-                        // Update main form
-                        for (j = 0; j < mfrm.SelCreditCount; j++)
+                        // Update main form with the coins counted above; a returned coin is not credit
+                        for (j = 0; presp[i].Routing != whCoinRouting.crReturned && j < mfrm.SelCreditCount; j++)
                         {
                             if (mfrm.GlobalCredits[j].ID == ChgCoinValues[ix].ID)
                             {

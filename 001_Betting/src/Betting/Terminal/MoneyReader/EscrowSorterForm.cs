@@ -473,11 +473,18 @@ namespace Betting.Terminal.MoneyReader
         private void btnPaths_Click(object sender, EventArgs e)
         {
             EnableButtons(false);
+            try {
             for (int i = 0; i < 16; i++) {
                 // Convert.ToByte throws on empty or non-numeric text or on values above 255. Every
                 // one of the 16 boxes must hold 0 to 255, and the throw happens before
                 // SetSorterPaths is called, so no partial table is sent.
                 CoinPaths[i] = Convert.ToByte(tbPaths[i].Text);
+            }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
+                // Nothing is sent; the window is given back as it was.
+                EnableButtons(true);
+                return;
             }
             CurrSorter.SetSorterPaths(CoinPaths);
             // The table is read back so the boxes show what the device actually stored.

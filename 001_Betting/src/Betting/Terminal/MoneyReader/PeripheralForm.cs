@@ -538,9 +538,9 @@ namespace Betting.Terminal.MoneyReader
 							CurrPeri.SetupAntiPin(whAntiPinSetting.pinClosedAuto);
 					}
 
-		    // The status bar and the Failure state are updated only when this tick's exchange
-		    // reported an error.
-		    if(CurrPeri.LastError != whCcTalkErrors.ccNoError)
+		    // The status bar and the state are updated when this tick's exchange reported an
+		    // error, or when it succeeded after a failure.
+		    if(CurrPeri.LastError != whCcTalkErrors.ccNoError || currstate == CashDeviceStates.Failure)
 		    {
 		        ShowCommStatus();
 				    if(CurrPeri.LastError == whCcTalkErrors.ccNoError) SetStatus(CashDeviceStates.Polling);

@@ -283,7 +283,7 @@ public partial class SerialBillDispenserForm : CashDeviceForm {
 
     try {
       for (int i = 0; i < 3; i++)
-        quant[i] = (byte)int.Parse(tbxQuantities[i].Text);
+        quant[i] = byte.Parse(tbxQuantities[i].Text);
       // Dispense and Test Dispense share this handler, told apart by Tag "0" and "1".
       switch (int.Parse((sender as Button).Tag.ToString())) {
         case 0:
