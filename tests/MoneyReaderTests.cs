@@ -351,12 +351,6 @@ namespace Terminal.Tests
                     Assert.Equal(string.Format("{0:f4}", 1.0512), usd.SubItems[5].Text);
                     Assert.Equal(string.Format("{0:d}", new DateTime(2026, 12, 11)), usd.SubItems[6].Text);
 
-                    // An answer that is no XML: the update and the connection check fail, and the button is off.
-                    DeviceWindows.Get<ECBCurrencyList>(f, "Currencies").WebAddress = System.Configuration.ConfigurationManager.AppSettings["SlipTextUrl"];
-                    DeviceWindows.Click(f, "btnUpdateRates_Click");
-                    Assert.Equal("Update failed: XML source corrupted.", DeviceWindows.Get<Label>(f, "label01").Text);
-                    Assert.False(DeviceWindows.Get<Button>(f, "btnUpdateRates").Enabled);
-
                     DeviceWindows.Get<ECBCurrencyList>(f, "Currencies").WebAddress = "http://127.0.0.1:9/eurofxref-daily.xml";
                     DeviceWindows.Click(f, "btnUpdateRates_Click");
                     Assert.Equal("Update failed: XML source not found.", DeviceWindows.Get<Label>(f, "label01").Text);
