@@ -165,7 +165,7 @@ namespace CcTalkDevices
 			this.chkSearchEBDS.TabIndex = 68;
 			this.chkSearchEBDS.Text = "Search for serial EBDS bill acceptors connected via CCT 910";
 			this.chkSearchEBDS.UseVisualStyleBackColor = true;
-			this.chkSearchEBDS.CheckedChanged += new System.EventHandler(this.chkSearchEDBS_CheckedChanged);
+			this.chkSearchEBDS.CheckedChanged += new System.EventHandler(this.chkSearchEBDS_CheckedChanged);
 			// 
 			// chkSearchCcTalk
 			// 

@@ -713,7 +713,7 @@ namespace CcTalkDevices
 			}
 		}
 
-		private void chkSearchEDBS_CheckedChanged(object sender, EventArgs e)
+		private void chkSearchEBDS_CheckedChanged(object sender, EventArgs e)
 		{
 			if (!Showing)
 			{

@@ -1066,7 +1066,7 @@ namespace Betting.Terminal.MoneyReader
             this.btnSort.Size = new System.Drawing.Size(132, 29);
             this.btnSort.TabIndex = 215;
             this.btnSort.Text = "Sort Coins";
-            this.btnSort.Click += new System.EventHandler(this.btnEject_Click);
+            this.btnSort.Click += new System.EventHandler(this.btnSort_Click);
             // 
             // btnEject
             // 
@@ -1076,7 +1076,7 @@ namespace Betting.Terminal.MoneyReader
             this.btnEject.Size = new System.Drawing.Size(132, 29);
             this.btnEject.TabIndex = 216;
             this.btnEject.Text = "Eject Coins";
-            this.btnEject.Click += new System.EventHandler(this.btnFlush_Click);
+            this.btnEject.Click += new System.EventHandler(this.btnEject_Click);
             // 
             // nudFlushPath
             // 

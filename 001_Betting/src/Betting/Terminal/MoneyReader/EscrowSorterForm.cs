@@ -444,7 +444,7 @@ namespace Betting.Terminal.MoneyReader
         /// <summary>
         /// Wired to the "Eject Coins" button.
         /// </summary>
-        private void btnFlush_Click(object sender, EventArgs e)
+        private void btnEject_Click(object sender, EventArgs e)
         {
             EnableButtons(false);
             // The spinner limits the path to 0 to 9, default 9, so the byte cast is exact.
@@ -456,7 +456,7 @@ namespace Betting.Terminal.MoneyReader
         /// <summary>
         /// Wired to the "Sort Coins" button.
         /// </summary>
-        private void btnEject_Click(object sender, EventArgs e)
+        private void btnSort_Click(object sender, EventArgs e)
         {
             EnableButtons(false);
             CurrSorter.SortCoins();

@@ -621,7 +621,7 @@ namespace Betting.Terminal.MoneyReader
 			EnableButtons(true);
 		}
 
-		private void cbxAnitPinSetting_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cbxAntiPinSetting_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			EnableButtons(false);
 			// Index 0 (Disabled) and index 3 (Handled by Application) both start as closed-auto.
@@ -1294,7 +1294,7 @@ namespace Betting.Terminal.MoneyReader
             this.cbxAntiPinSetting.Name = "cbxAntiPinSetting";
             this.cbxAntiPinSetting.Size = new System.Drawing.Size(232, 21);
             this.cbxAntiPinSetting.TabIndex = 213;
-            this.cbxAntiPinSetting.SelectedIndexChanged += new System.EventHandler(this.cbxAnitPinSetting_SelectedIndexChanged);
+            this.cbxAntiPinSetting.SelectedIndexChanged += new System.EventHandler(this.cbxAntiPinSetting_SelectedIndexChanged);
             // 
             // label11
             // 
