@@ -747,13 +747,13 @@ namespace CcTalkDevices
 
         private void button3_Click(object sender, EventArgs e)
         {
-			int i, croscount=0;
+			int i, closedCount=0;
 			i = lvDevices.FocusedItem.Index;
 			((ValidatorForm)DeviceWindows[i]).CloseScreen();
 
 			SelectorForm selector = (SelectorForm)Array.Find(DeviceWindows, w => w is SelectorForm);
-			if (selector != null) croscount = selector.CloseScrennSelector();
-			while (croscount >0)
+			if (selector != null) closedCount = selector.CloseScreenSelector();
+			while (closedCount >0)
             {
 				BtnSearch_Click(null, null);
 				for (int j = 0; j < lvDevices.Items.Count; j++)
@@ -761,7 +761,7 @@ namespace CcTalkDevices
 					lvDevices.Items[j].Focused = true;
 					lvDevices_DoubleClick(null, null);
 				}
-				croscount = 0;
+				closedCount = 0;
 			}
 
 		}

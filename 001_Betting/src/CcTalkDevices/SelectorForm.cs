@@ -677,7 +677,7 @@ namespace CcTalkDevices
         /// <summary>
         /// Close only hides the form, because FormClosing cancels it. This always returns 1.
         /// </summary>
-        public int CloseScrennSelector() {
+        public int CloseScreenSelector() {
             int control=0;
             Close();
             control++;
@@ -761,8 +761,7 @@ namespace CcTalkDevices
             try
             {
                 // The default path is set to 0, and any exception from the device call is ignored.
-                int blb = 0;
-                CurrSel.DefaulPath = blb;
+                CurrSel.DefaulPath = 0;
             }
             catch { }
             EnableButtons(true);
@@ -922,10 +921,10 @@ namespace CcTalkDevices
                 {
                     using (System.Security.Cryptography.CryptoStream csEncrypt = new System.Security.Cryptography.CryptoStream(msEncrypt, encryptor, System.Security.Cryptography.CryptoStreamMode.Write))
                     {
-                        using (System.IO.StreamWriter swDecrypt = new System.IO.StreamWriter(csEncrypt))
+                        using (System.IO.StreamWriter swEncrypt = new System.IO.StreamWriter(csEncrypt))
                         {
                             // Write the plain text to the encrypting stream.
-                            swDecrypt.Write(plainText);
+                            swEncrypt.Write(plainText);
                         }
 
                         // This read must come after the StreamWriter's using block. Disposing the
@@ -940,10 +939,10 @@ namespace CcTalkDevices
             // the first 16 bytes as the IV and decrypt the rest. For a value of "0.5", the 3
             // plaintext bytes are padded to one 16-byte block, giving 32 bytes in total and 44
             // Base64 characters.
-            byte[] realtime = new byte[IV.Length + encrypted.Length];
-            System.Array.Copy(IV, 0, realtime, 0, IV.Length);
-            System.Array.Copy(encrypted, 0, realtime, IV.Length, encrypted.Length);
-            return realtime;
+            byte[] ivAndEncrypted = new byte[IV.Length + encrypted.Length];
+            System.Array.Copy(IV, 0, ivAndEncrypted, 0, IV.Length);
+            System.Array.Copy(encrypted, 0, ivAndEncrypted, IV.Length, encrypted.Length);
+            return ivAndEncrypted;
         }
 
         protected override void Dispose(bool disposing)

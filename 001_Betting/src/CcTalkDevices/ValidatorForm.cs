@@ -104,9 +104,9 @@ namespace CcTalkDevices {
 
 
         void SetStatus(CashDeviceStates newst) {
-            CashDeviceStates  xst = currstate;
+            CashDeviceStates  oldst = currstate;
             currstate = newst;
-            if (currstate != xst)
+            if (currstate != oldst)
                 mfrm.ShowDevicesStates();
         }
 
@@ -188,7 +188,7 @@ namespace CcTalkDevices {
           }
         }
 
-        public void StartPoolClick() {
+        public void StartPollClick() {
             if (!CurrVal.IsOpen) { 
               CurrVal.OpenComm();
               CurrVal.ResetDevice(3000);
@@ -559,12 +559,12 @@ namespace CcTalkDevices {
         }
         public void WriteChromeApp(JToken data, JToken value) {
 
-            JObject message1 = new JObject();
-            message1["method"] = data;
-            message1["value"] = value;
+            JObject message = new JObject();
+            message["method"] = data;
+            message["value"] = value;
 
             // Serialize a JSON object and get the byte array  
-            var str = message1.ToString(Formatting.None);
+            var str = message.ToString(Formatting.None);
             var bytes = System.Text.Encoding.UTF8.GetBytes(str);
 
             System.IO.Stream stdout = Console.OpenStandardOutput();

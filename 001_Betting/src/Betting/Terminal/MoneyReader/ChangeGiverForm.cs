@@ -557,13 +557,13 @@ public class ChangeGiverForm : CashDeviceForm
             else Cursor.Current = Cursors.WaitCursor;
         }
 
-        private bool ShowProgress(whProgressState clst)
+        private bool ShowProgress(whProgressState state)
         {
             // Progress calls from another thread are marshalled to the UI thread. On the UI
             // thread, DoEvents keeps the window painting while a payout blocks.
             if (this.InvokeRequired)
             {
-                this.BeginInvoke(new whProgressNotification(ShowProgress), new object[] { clst });
+                this.BeginInvoke(new whProgressNotification(ShowProgress), new object[] { state });
             }
             else
             {

@@ -23,7 +23,7 @@ public partial class SerialBillDispenserForm : CashDeviceForm {
     CurrDispenser.InitPINCode(lnkdev.GetPINCode());
 
     CurrConfig = cconf;
-    SclNo = no;
+    DispenserNo = no;
     mfrm = mainfrm;
     Category = whCcTalkCategory.dcMiscell;
 
@@ -171,7 +171,7 @@ public partial class SerialBillDispenserForm : CashDeviceForm {
   }
 
   private void SerialBillDispenserForm_Load(object sender, EventArgs e) {
-    Text = "Dispenser " + string.Format("{0:d}", SclNo) + ", Address " + CurrDispenser.Address.ToString();
+    Text = "Dispenser " + string.Format("{0:d}", DispenserNo) + ", Address " + CurrDispenser.Address.ToString();
     CurrConfig.LoadWinPos(this, Text, false);
 
     EnableButtons(true);
@@ -412,6 +412,6 @@ public partial class SerialBillDispenserForm : CashDeviceForm {
   private whSerialBillDispenserComm CurrDispenser;
   private USBSelConfig CurrConfig;
   
-  private int SclNo;
+  private int DispenserNo;
 }
 }
