@@ -522,20 +522,8 @@ namespace CcTalkDevices {
         }
 
         public JObject ReadChromeApp() {
-            System.IO.Stream stdin = Console.OpenStandardInput();
-
-            int length = 0; // The incoming message length
-            byte[] bytes = new byte[4];
-            stdin.Read(bytes, 0, 4);
-            length = System.BitConverter.ToInt32(bytes, 0);
-
-            // The length counts UTF-8 bytes, read from the stream itself so nothing of the next message is read ahead
-            var input = new byte[length];
-            int got = 0, n;
-            while (got < length && (n = stdin.Read(input, got, length - got)) > 0) got += n;
-
-            // deserialize the incoming JSON message
-            return JsonConvert.DeserializeObject<JObject>(Encoding.UTF8.GetString(input, 0, got));
+            // The main window reads the same Chrome input, by the same framing.
+            return mfrm.ReadChromeApp();
         }
 
         public String ProcessMessage(JObject data)
